@@ -1,0 +1,72 @@
+using System.Globalization;
+using System.Threading;
+using Dalriza.NetLib.Utils;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GlassQuote.Tests
+{
+    public class UnitConversionTests
+    {
+        public UnitConversionTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            CMeasureFactory.InitPkgUnits("MKS");
+        }
+
+        [Theory]
+        [InlineData("Length", "3.4", "m", 3400d)]
+        [InlineData("Length", "1' 1/2\"", "ft", 317.5d)]
+        [InlineData("Area", "1", "Sqm", 1000000d)]
+        [InlineData("Weight", "5", "kg", 5000d)]
+        [InlineData("WtPerArea", "125", "kg/Sqft", 1345.48880d)]
+        [InlineData("Temperature", "104", "Fahrenheit", 40d)]
+        [InlineData("Angle", "1", "rad", 57.29578d)]
+        [InlineData("Qty", "10", "dozen", 120d)]
+        [InlineData("Volume", "1500", "ml", 1.5d)]
+        public void GetMeasureConvertsIntoTheBaseUnit(string type, string val, string unit, double expected)
+        {
+            CValUnit measure = CMeasureFactory.GetMeasure(type, val, unit);
+            Assert.Equal(expected, System.Math.Round(measure.GetValBase(), 5));
+        }
+
+        [Fact]
+        public void DisplayFollowsThePackageSystem()
+        {
+            CValUnit length = CMeasureFactory.GetMeasure("Length", "1000", "mm");
+            Assert.Equal("mm", length.DispUnit());
+            Assert.Equal("1000", length.DispStr());
+            CMeasureFactory.InitPkgUnits("FPS");
+            Assert.Equal("inch", CMeasureFactory.GetDispUnit("Length"));
+            Assert.Equal("FPS", CMeasureFactory.GetPkgUnits(true));
+            Assert.Equal(39.37008, System.Math.Round(length.DispValExact(), 5));
+        }
+
+        [Fact]
+        public void CustomSettingsStringRoundTrips()
+        {
+            CMeasureFactory.InitPkgUnits("CUS@Length:m:2:0@Weight:lbs:1:1");
+            Assert.Equal("m", CMeasureFactory.GetDispUnit("Length"));
+            Assert.Equal("lbs", CMeasureFactory.GetDispUnit("Weight"));
+            string saved = CMeasureFactory.GetPkgUnits(true);
+            Assert.StartsWith("CUS@Length:m:2:0@Weight:lbs:1:1@", saved);
+            CMeasureFactory.InitPkgUnits("MKS");
+            CMeasureFactory.InitPkgUnits(saved);
+            Assert.Equal("3.40", CMeasureFactory.GetMeasure("Length", "3400", "mm").DispStr());
+        }
+
+        [Fact]
+        public void UnknownUnitTypeAndUnitFallBackToBase()
+        {
+            Assert.IsType<CValMm>(CMeasureFactory.GetMeasure("Furlong", "12", "mm"));
+            Assert.Equal(12d, CMeasureFactory.GetMeasure("Length", "12", "league").GetValBase());
+        }
+
+        [Fact]
+        public void MalformedCustomSettingsThrow()
+        {
+            Assert.ThrowsAny<System.Exception>(() => CMeasureFactory.InitPkgUnits("CUS@Length:mm"));
+        }
+    }
+}
