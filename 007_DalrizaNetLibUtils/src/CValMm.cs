@@ -267,7 +267,7 @@ namespace Dalriza.NetLib.Utils
 			}
 			else if (ToUnit == "ft" )
 			{
-				return Mm2FracFeetStr(RetVal, GetInchFractionDenom(), m_DispInReduceForm);
+				return Mm2FracFeetStr(ValInBaseUnit, GetInchFractionDenom(), m_DispInReduceForm);
 			}
 			else
 			{

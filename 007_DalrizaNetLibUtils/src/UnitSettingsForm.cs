@@ -122,6 +122,9 @@ namespace Dalriza.NetLib.Utils {
 				DecPrec.DataSource = m_DecPrec;
 				DecPrec.Value = m_ListOfUnitTypes[i].DispPrec().ToString();
 				dataGridUnitSet.Rows[i].Cells[2] = DecPrec;
+				// Mono's cell indexer inserts instead of replacing: drop the two cells it pushed right.
+				while (dataGridUnitSet.Rows[i].Cells.Count > dataGridUnitSet.Columns.Count)
+					dataGridUnitSet.Rows[i].Cells.RemoveAt(3);
 			}
 		}
 
