@@ -96,12 +96,9 @@ namespace CLAParser
                     Name = P.Name;
                     Words.Clear();
                 }
-                else if (Name == null)
-                {
-                    throw new CmdLineArgumentException("Value " + Arg + " is not preceded by a switch.");
-                }
                 else
                 {
+                    // Words before the first switch (a host's own arguments) are left out.
                     Words.Add(Arg);
                 }
             }
