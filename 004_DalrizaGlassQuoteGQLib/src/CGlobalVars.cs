@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Dalriza.GalvevanCrypt;
 namespace Dalriza.GlassQuote.GQLib
 {
   /// <summary>
@@ -286,8 +285,8 @@ namespace Dalriza.GlassQuote.GQLib
     /// </summary>
     public static void SplitOnCloseStr(string OnClose)
     {
-      m_CallExe = OnClose.Substring(0, OnClose.IndexOf("/") - 1);
-      m_CallExeArgs = OnClose.Substring(OnClose.IndexOf("/"));
+      m_CallExe = OnClose.Substring(0, OnClose.IndexOf(" /"));
+      m_CallExeArgs = OnClose.Substring(OnClose.IndexOf(" /") + 1);
     }
 
     /// <summary>
