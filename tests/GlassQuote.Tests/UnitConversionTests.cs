@@ -57,6 +57,12 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void FeetAndInchDisplayStartsFromMillimetres()
+        {
+            Assert.Equal("8' 2 1/2\"", CMeasureFactory.GetMeasure("Length", "2500", "mm").DispStr("ft"));
+        }
+
+        [Fact]
         public void UnknownUnitTypeAndUnitFallBackToBase()
         {
             Assert.IsType<CValMm>(CMeasureFactory.GetMeasure("Furlong", "12", "mm"));
