@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Microsoft.Win32;
 
 namespace GlassQuote.Tests
@@ -42,6 +45,39 @@ namespace GlassQuote.Tests
                 m_Ready = true;
             }
             File.Copy(Path.Combine(RepoRoot, "Spd", "Cfg", "PlusGq.mdb"), DbPath, true);
+        }
+
+        /// <summary>
+        /// Runs act while a timer answers every modal dialog it opens (a MessageBox or a form's
+        /// ShowDialog) with the result that answer gives for it (null: Cancel). Returns the text
+        /// of each dialog answered: a MessageBox's message, else the form's type name.
+        /// </summary>
+        public static List<string> Answering(Action act, Func<Form, DialogResult?> answer = null)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> done = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in new List<Form>(OpenForms()))
+                {
+                    if (!form.Modal || done.Contains(form)) continue;
+                    done.Add(form);
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    seen.Add(text != null ? (string)text.GetValue(form) : form.GetType().Name);
+                    DialogResult? result = answer == null ? null : answer(form);
+                    form.DialogResult = result ?? DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms) yield return form;
         }
 
         static void CopyDir(string from, string to)
