@@ -9,7 +9,6 @@ namespace Dalriza.GlassQuote.Reports.Data {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RP_DetailQuotationRow : global::System.Data.DataRow {
             
             private RP_DetailQuotationDataTable tableRP_DetailQuotation;

@@ -490,10 +490,8 @@ namespace Dalriza.GlassQuote.Reports.Data {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Rp_MPJobSheetDetailsRow : global::System.Data.DataRow {
             
-            private Rp_MPJobSheetDetailsDataTable tableRp_MPJobSheetDetails;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Rp_MPJobSheetDetailsRow(global::System.Data.DataRowBuilder rb) : 

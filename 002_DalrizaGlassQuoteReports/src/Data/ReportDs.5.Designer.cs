@@ -4,20 +4,10 @@ namespace Dalriza.GlassQuote.Reports.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ReportDs")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ReportDs : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SD_NewInvoiceDataTable : global::System.Data.TypedTableBase<SD_NewInvoiceRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -203,32 +193,32 @@ namespace Dalriza.GlassQuote.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.SD_NewInvoiceRowChanged != null)) {
-                    this.SD_NewInvoiceRowChanged(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowChangedEvent != null)) {
+                    this.SD_NewInvoiceRowChangedEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.SD_NewInvoiceRowChanging != null)) {
-                    this.SD_NewInvoiceRowChanging(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowChangingEvent != null)) {
+                    this.SD_NewInvoiceRowChangingEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.SD_NewInvoiceRowDeleted != null)) {
-                    this.SD_NewInvoiceRowDeleted(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowDeletedEvent != null)) {
+                    this.SD_NewInvoiceRowDeletedEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.SD_NewInvoiceRowDeleting != null)) {
-                    this.SD_NewInvoiceRowDeleting(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowDeletingEvent != null)) {
+                    this.SD_NewInvoiceRowDeletingEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             

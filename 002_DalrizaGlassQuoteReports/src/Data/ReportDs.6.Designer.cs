@@ -104,32 +104,32 @@ namespace Dalriza.GlassQuote.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ci != null)) {
-                    this.ci(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicAddlCostSUmmaryRowChanged != null)) {
+                    this.Rp_PeriodicAddlCostSUmmaryRowChanged(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ch != null)) {
-                    this.ch(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicAddlCostSUmmaryRowChanging != null)) {
+                    this.Rp_PeriodicAddlCostSUmmaryRowChanging(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ck != null)) {
-                    this.ck(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicAddlCostSUmmaryRowDeleted != null)) {
+                    this.Rp_PeriodicAddlCostSUmmaryRowDeleted(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cj != null)) {
-                    this.cj(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicAddlCostSUmmaryRowDeleting != null)) {
+                    this.Rp_PeriodicAddlCostSUmmaryRowDeleting(this, new Rp_PeriodicAddlCostSUmmaryRowChangeEvent(((Rp_PeriodicAddlCostSUmmaryRow)(e.Row)), e.Action));
                 }
             }
             

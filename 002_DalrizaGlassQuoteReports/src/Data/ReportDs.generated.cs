@@ -116,32 +116,32 @@ namespace Dalriza.GlassQuote.Reports.Data {
                 base.OnRowChanged(e);
                 // The handler field is read and tested for null so that a table with no
                 // subscribers raises nothing instead of throwing.
-                if ((this.ax != null)) {
-                    this.ax(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aw != null)) {
-                    this.aw(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.az != null)) {
-                    this.az(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ay != null)) {
-                    this.ay(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new Rp_ReceiptRowChangeEvent(((Rp_ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
