@@ -46,7 +46,7 @@ namespace Dalriza.NetLib.Ctrl
             InitializeComponent();
             // Runs on every construction; the package string lists measure types separated by '@',
             // each with colon-separated settings.
-            CMeasureFactory.InitPkgUnits("CValMm:M:2:true@CValKg:Lbs:2:false@CValSqM:SqM:2:false");
+            CMeasureFactory.InitPkgUnits("CUS@Length:m:2:1@Weight:lbs:2:0@Area:Sqm:2:0");
         }
         public override string EditorTypeName { get { return "UnitValControl"; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
