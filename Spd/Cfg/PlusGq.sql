@@ -243,7 +243,7 @@ CREATE TABLE SD_NewInvoice (
   AgainstInvCode VARCHAR(32), VersionNo INTEGER DEFAULT 0, CustCode VARCHAR(8), PayInCurrency VARCHAR(32),
   MadeDate DATETIME, DueInDays INTEGER, DcCodesCsv VARCHAR(200), SpecialTerms VARCHAR(255), MateCost DOUBLE,
   ProcessCost DOUBLE, AddlCost DOUBLE, InvAmount DOUBLE, IsExpToTally BIT NOT NULL DEFAULT 0, InvType VARCHAR(32),
-  InvStatus VARCHAR(50), InvDisplayCode VARCHAR(32));
+  InvStatus VARCHAR(50) DEFAULT 'OPEN', InvDisplayCode VARCHAR(32));
 CREATE INDEX SD_NewInvoice_ProjectCode ON SD_NewInvoice (ProjectCode);
 
 CREATE TABLE Pr_InvCostLineItem (
@@ -544,6 +544,7 @@ INSERT INTO Sy_PropDef (PropCode, PropType, PropCat, PropValType, PropDesc, Prop
   ('ST_PARSE_STR_PRJ', 'SYS', 'ST', 'STRING', 'Project display code ($N number, $CC customer)', '$CC.$N', 'ADMIN', 'Numbering', ''),
   ('ST_PARSE_STR_CN', 'SYS', 'ST', 'STRING', 'Credit note display code ($N number, $CC customer)', 'CN.$N', 'ADMIN', 'Numbering', ''),
   ('ST_PARSE_STR_WOFF', 'SYS', 'ST', 'STRING', 'Write-off display code ($N number, $CC customer)', 'WO.$N', 'ADMIN', 'Numbering', ''),
+  ('ST_PARSE_STR_DN', 'SYS', 'ST', 'STRING', 'Debit note display code ($N number, $CC customer)', 'DN.$N', 'ADMIN', 'Numbering', ''),
   ('NU_SHOW_TALLY_ENABLE', 'SYS', 'NU', 'INT', 'Show the Tally export (0/1)', '0', 'ADMIN', 'General', '0:1'),
   ('ST_ALLOW_MIN_BILLABLE_QTY', 'SYS', 'ST', 'INT', 'Use minimum billable quantity (0/1)', '0', 'ADMIN', 'General', '0:1'),
   ('ST_ENABLE_ADD_COLS_HEADER', 'SYS', 'ST', 'STRING', 'Extra item columns as idx:name,...', '', 'ADMIN', 'General', ''),
