@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Dalriza.GlassQuote.GQLib.DataAccess;
 using Dalriza.GlassQuote.EditCustomer.Data;
 using Dalriza.GlassQuote.GQLib;
 

@@ -30,7 +30,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
             PaymentDsTableAdapters.SD_NewInvoicePendingDetailTableAdapter newInvoiceTableAdapter = new PaymentDsTableAdapters.SD_NewInvoicePendingDetailTableAdapter();
             // Only the first recordCount rows are visited, the number FillByCustCode reports as
             // loaded for this customer and the selected company.
-            var recordCount = newInvoiceTableAdapter.FillByCustCode(pendingDs.SD_NewInvoicePendingDetail, CustCode, Dalriza.GlassQuote.EditCustomer.UI.Program.m_SelectedCompanyId);
+            var recordCount = newInvoiceTableAdapter.FillByCustCode(pendingDs.SD_NewInvoicePendingDetail, CustCode, Program.m_SelectedCompanyId);
             for (var i = 0; i < recordCount; i++)
             {
                 // Invoices with no adjustment yet show their full net amount as pending, replacing

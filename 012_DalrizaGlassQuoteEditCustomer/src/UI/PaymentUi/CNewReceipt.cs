@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Dalriza.GlassQuote.GQLib;
 using System.Data.Odbc;
-using Dalriza.GlassQuote.GQLib.DataAccess;
 using Dalriza.GlassQuote.EditCustomer.Data;
 
 namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
-using Dalriza.GlassQuote.EditCustomer.UI.QuoteUI;
 using Dalriza.GlassQuote.EditCustomer.Data;
 using Dalriza.GlassQuote.GQLib;
 using Dalriza.GlassQuote.EditCustomer.Data.PaymentDsTableAdapters;
