@@ -6,7 +6,6 @@ using System.Security.Principal;
 using System.Diagnostics;
 using System.Data.Odbc;
 using Dalriza.GlassQuote.GQLib;
-using GalvevanNetLib;
  
 
 namespace Dalriza.GlassQuote.Dashboard

@@ -1,5 +1,4 @@
 using System.IO;
-using GalvevanNetLib;
 using Dalriza.GlassQuote.GQLib;
 using Dalriza.GlassQuote.Dashboard.Data.PlusGqDataSetTableAdapters;
 

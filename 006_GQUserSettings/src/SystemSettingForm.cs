@@ -526,7 +526,7 @@ namespace GQUserSettings
 
         private int IsGlassQuoteIsRunning()
         {
-            string[] paths = {"EditCustomer", "GqDashboard", "GqEditPrj", "GqLic", "Master", "Reports", "SelectCustomer", 
+            string[] paths = {"EditCustomer", "GqDashBoard", "GqEditPrj", "GqLic", "Master", "Reports", "SelectCustomer", 
                          "SelectProject"};
             foreach (System.Diagnostics.Process prs in System.Diagnostics.Process.GetProcesses())
             {
