@@ -10,7 +10,7 @@ using System.Diagnostics;
 using Dalriza.GlassQuote.GQLib.Properties;
 using Dalriza.GlassQuote.GQLib.Data;
 using System.Resources;
-using NirvCrypt.Cryptography;
+using PlusGqDataSetTableAdapters = Dalriza.GlassQuote.GQLib.Data.PlusGqDataSetTableAdapters;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Text.RegularExpressions;
