@@ -984,7 +984,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (GridColumnSortInfo si in SortInfo)
                     if (source != null && si.SortOrder != ColumnSortOrder.None && FindProperty(si.Column.FieldName) != null)
                     {
-                        source.Sort = (sorted ? source.Sort + ", " : "") + "[" + si.Column.FieldName + "]" + (si.SortOrder == ColumnSortOrder.Descending ? " DESC" : "");
+                        source.Sort = (sorted ? source.Sort + ", " : "") + si.Column.FieldName + (si.SortOrder == ColumnSortOrder.Descending ? " DESC" : "");
                         sorted = true;
                     }
                 g.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
@@ -1054,6 +1054,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             dc.SortMode = pd != null && !(dc is DataGridViewButtonColumn) ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
             dc.DefaultCellStyle.Format = DisplayFormatOf(c);
             if (c.AppearanceCell.Options.UseTextOptions) dc.DefaultCellStyle.Alignment = Align(c.AppearanceCell.TextOptions.HAlignment);
+            else if (pd != null && lookUp == null && Type.GetTypeCode(Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType) >= TypeCode.SByte
+                && Type.GetTypeCode(Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType) <= TypeCode.Decimal) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             if (c.AppearanceHeader.Options.UseTextOptions) dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
             if (c.AppearanceHeader.Options.UseFont) dc.HeaderCell.Style.Font = c.AppearanceHeader.Font;
             dc.ToolTipText = c.ToolTip ?? "";
@@ -1252,7 +1254,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (!IsMain || RowStyle == null || !IsValid(e.RowIndex)) return;
+            if (!IsMain || !IsValid(e.RowIndex)) return;
+            RepositoryItemLookUpEdit lookUp = ((GridColumn)Grid.Columns[e.ColumnIndex].Tag).ColumnEdit as RepositoryItemLookUpEdit;
+            if (lookUp != null && e.Value != null && !(e.Value is DBNull))
+            {
+                e.Value = lookUp.GetDisplayText(e.Value);
+                e.FormattingApplied = true;
+            }
+            if (RowStyle == null) return;
             if (m_StyleRow != e.RowIndex)
             {
                 m_Style = new RowStyleEventArgs(e.RowIndex);
