@@ -9,7 +9,6 @@ using Dalriza.GlassQuote.Reports.Data;
 using Dalriza.NetLib.Utils;
 using Dalriza.NetLib.Data;
 using System.Windows.Forms;
-using Dalriza.NetLib.Report;
 using Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters;
 
 namespace Dalriza.GlassQuote.Reports

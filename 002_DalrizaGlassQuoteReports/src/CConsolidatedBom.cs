@@ -31,5 +31,21 @@ namespace Dalriza.GlassQuote.Reports
                 return false;
             return true;
         }
-    }
+    
+        /// <summary>
+        /// Binds every bill-of-material line of the project with its customer details.
+        /// </summary>
+        public override bool SetDataSource(XtraReport Report)
+        {
+            string PrjCode = GetValueFor("PRJCODE");
+            Data.EditProjectDs Ds = new Data.EditProjectDs();
+            new Data.EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter().FillByPrjCode(Ds.Rp_InvoiceProjectCustDetail, PrjCode);
+            Data.EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter Adap = new Data.EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter();
+            Adap.FillByPrjCode(Ds.Rp_MPJobSheetDetails, PrjCode);
+            Report.DataSource = Ds;
+            Report.DataAdapter = Adap;
+            SetReportRichTextHeader(Report);
+            return true;
+        }
+}
 }

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 
 using Dalriza.NetLib.Data;
-using Dalriza.NetLib.Report;
 using Dalriza.NetLib.Utils;
 using Dalriza.GlassQuote.GQLib;
 

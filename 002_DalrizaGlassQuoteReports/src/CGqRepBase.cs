@@ -6,6 +6,8 @@ using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraPrinting;
 using Dalriza.GlassQuote.Reports.Data;
+using EditProjectDsTableAdapters = Dalriza.GlassQuote.Reports.Data.EditProjectDsTableAdapters;
+using ReportDsTableAdapters = Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters;
 using Dalriza.NetLib.Utils;
 using System.IO;
 using System.Collections.Generic;
@@ -478,6 +480,44 @@ namespace Dalriza.GlassQuote.Reports
             }
             return true;
         }
+        /// <summary>
+        /// Binds the data set to the report, then loads the header subreport over the project and
+        /// customer table and the conditions footer, both chosen by the report type and company.
+        /// </summary>
+        public bool SetReportHeaderFooterTableAdapters(string Type, EditProjectDs EditPrjDs, XtraReport Report, string CompanyCode)
+        {
+            Report.DataSource = EditPrjDs;
+            SetReportHeader(Type, EditPrjDs, Report, "Rp_InvoiceProjectCustDetail", CompanyCode);
+            SetReportRichTextFooter(Type, Report, CompanyCode);
+            return true;
+        }
+
+        public bool SetDataSetAndAdapterToReport(XtraReport Report, EditProjectDs DataSet, EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter JobSheetAdapter,
+            EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter CustAdapter, EditProjectDsTableAdapters.RP_DetailQuotationTableAdapter DetailQuotationAdapter, string PrjCode, string GroupStr)
+        {
+            return SetDataSetAndAdapterToReport(Report, DataSet, JobSheetAdapter, CustAdapter, DetailQuotationAdapter, new string[] { PrjCode }, GroupStr);
+        }
+
+        /// <summary>
+        /// Adds the cost details of each listed group of each project (the job summary of a work
+        /// note), then binds the data set with the job sheet adapter to the report.
+        /// </summary>
+        public bool SetDataSetAndAdapterToReport(XtraReport Report, EditProjectDs DataSet, EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter JobSheetAdapter,
+            EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter CustAdapter, EditProjectDsTableAdapters.RP_DetailQuotationTableAdapter DetailQuotationAdapter, string[] PrjCodeArr, string GroupStr)
+        {
+            DetailQuotationAdapter.ClearBeforeFill = false;
+            foreach (string PrjCode in PrjCodeArr)
+            {
+                if (PrjCode == "")
+                    continue;
+                foreach (string Group in GroupStr.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    DetailQuotationAdapter.FillByProjectCodeJobSummGroup(DataSet.RP_DetailQuotation, PrjCode, "%" + Group + "%");
+            }
+            Report.DataSource = DataSet;
+            Report.DataAdapter = JobSheetAdapter;
+            return true;
+        }
+
         /// <summary>
         /// The header is a subreport loaded from a per-type template, with an RTF header file
         /// placed into its "richTextHeader" control. Any type containing "INV." is treated as

@@ -9,11 +9,9 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 
 using Dalriza.NetLib.Data;
-using Dalriza.NetLib.UI;
 using Dalriza.NetLib.Utils;
 
 using Dalriza.GlassQuote.GQLib;
-using Dalriza.GlassQuote.Admin;
 using Dalriza.GlassQuote.Reports.Data;
 using Dalriza.GlassQuote.Reports.Data.EditProjectDsTableAdapters;
 

@@ -30,5 +30,25 @@ namespace Dalriza.GlassQuote.Reports
                 return false;
             return true;
         }
-    }
+    
+        /// <summary>
+        /// Binds the bill-of-material lines of every project in PRJCODE (a comma list), under the
+        /// customer details of the first project.
+        /// </summary>
+        public override bool SetDataSource(XtraReport Report)
+        {
+            string[] PrjCodeArr = GetValueFor("PRJCODE").Split(new char[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+            EditProjectDs Ds = new EditProjectDs();
+            Ds.EnforceConstraints = false;
+            new Data.EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter().FillByPrjCode(Ds.Rp_InvoiceProjectCustDetail, PrjCodeArr[0]);
+            Data.EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter Adap = new Data.EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter();
+            Adap.ClearBeforeFill = false;
+            foreach (string PrjCode in PrjCodeArr)
+                Adap.FillByPrjCode(Ds.Rp_MPJobSheetDetails, PrjCode);
+            Report.DataSource = Ds;
+            Report.DataAdapter = Adap;
+            SetReportRichTextHeader(Report);
+            return true;
+        }
+}
 }

@@ -6,13 +6,11 @@ using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 
-using Dalriza.NetLib.Report;
 using Dalriza.NetLib.Utils;
 
 using Dalriza.GlassQuote.GQLib;
 using Dalriza.GlassQuote.Reports.Data;
 using Dalriza.GlassQuote.Reports.UI;
-using Dalriza.GlassQuote.Reports.UI.JobWorkNote;
 
 using Dalriza.GlassQuote.Reports.Data.EditProjectDsTableAdapters;
 

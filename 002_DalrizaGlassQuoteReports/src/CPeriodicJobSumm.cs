@@ -7,9 +7,7 @@ using Dalriza.GlassQuote.Reports.Data;
 
 using Dalriza.NetLib.Utils;
 using Dalriza.NetLib.Data;
-using Dalriza.NetLib.Report;
 using System.Data.SqlClient;
-using Dalriza.GlassQuote.Reports.Data.DsGoodJobsSummTableAdapters;
 using Dalriza.GlassQuote.Reports.UI;
 
 namespace Dalriza.GlassQuote.Reports

@@ -7,11 +7,9 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Data.Filtering;
 
 using Dalriza.NetLib.Data;
-using Dalriza.NetLib.UI;
 using Dalriza.NetLib.Utils;
 
 using Dalriza.GlassQuote.GQLib;
-using Dalriza.GlassQuote.Admin;
 using Dalriza.GlassQuote.Reports.Data;
 using Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters;
 using Dalriza.GlassQuote.Reports.UI;

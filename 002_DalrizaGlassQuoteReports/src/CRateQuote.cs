@@ -30,5 +30,21 @@ namespace Dalriza.GlassQuote.Reports
             }
             return true;
         }
-    }
+    
+        /// <summary>
+        /// Binds the project's rates with its customer details.
+        /// </summary>
+        public override bool SetDataSource(XtraReport Report)
+        {
+            string PrjCode = GetValueFor("PRJCODE");
+            Data.EditProjectDs Ds = new Data.EditProjectDs();
+            new Data.EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter().FillByPrjCode(Ds.Rp_InvoiceProjectCustDetail, PrjCode);
+            Data.EditProjectDsTableAdapters.Rp_RQ_detailsTableAdapter Adap = new Data.EditProjectDsTableAdapters.Rp_RQ_detailsTableAdapter();
+            Adap.FillByPrjCode(Ds.Rp_RQ_details, PrjCode);
+            Report.DataSource = Ds;
+            Report.DataAdapter = Adap;
+            SetReportRichTextHeader(Report);
+            return true;
+        }
+}
 }

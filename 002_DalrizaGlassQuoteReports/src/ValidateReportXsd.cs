@@ -1,5 +1,7 @@
 using System;
 using Dalriza.GlassQuote.Reports.Data;
+using EditProjectDsTableAdapters = Dalriza.GlassQuote.Reports.Data.EditProjectDsTableAdapters;
+using ReportDsTableAdapters = Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters;
 using System.IO;
 using System.Data.SqlClient;
 using Dalriza.GlassQuote.GQLib;

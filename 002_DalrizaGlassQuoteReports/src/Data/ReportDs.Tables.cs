@@ -213,6 +213,8 @@ namespace Dalriza.GlassQuote.Reports.Data {
             public global::System.Data.DataColumn BalanceColumn { get { return this.Columns["Balance"]; } }
             public global::System.Data.DataColumn AdhocAmountColumn { get { return this.Columns["AdhocAmount"]; } }
             public global::System.Data.DataColumn SessionIdColumn { get { return this.Columns["SessionId"]; } }
+            public Rp_OutstandingRow NewRp_OutstandingRow() { return (Rp_OutstandingRow)this.NewRow(); }
+            public void AddRp_OutstandingRow(Rp_OutstandingRow row) { this.Rows.Add(row); }
             protected override global::System.Data.DataTable CreateInstance() { return new Rp_OutstandingDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new Rp_OutstandingRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(Rp_OutstandingRow); }

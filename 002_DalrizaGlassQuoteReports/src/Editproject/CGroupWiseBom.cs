@@ -35,5 +35,24 @@ namespace Dalriza.GlassQuote.Reports.Editproject
             return true;
         }
 
-    }
+    
+        /// <summary>
+        /// Binds the bill-of-material lines of each group in GROUPSTR (a comma list) with the
+        /// project's customer details.
+        /// </summary>
+        public override bool SetDataSource(XtraReport Report)
+        {
+            string PrjCode = GetValueFor("PRJCODE");
+            Data.EditProjectDs Ds = new Data.EditProjectDs();
+            new Data.EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter().FillByPrjCode(Ds.Rp_InvoiceProjectCustDetail, PrjCode);
+            Data.EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter Adap = new Data.EditProjectDsTableAdapters.Rp_MPJobSheetDetailsTableAdapter();
+            Adap.ClearBeforeFill = false;
+            foreach (string Group in GetValueFor("GROUPSTR").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                Adap.FillByPrjCodeAndGroup(Ds.Rp_MPJobSheetDetails, PrjCode, "%" + Group + "%");
+            Report.DataSource = Ds;
+            Report.DataAdapter = Adap;
+            SetReportRichTextHeader(Report);
+            return true;
+        }
+}
 }
