@@ -696,6 +696,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rows.ToArray();
         }
 
+        /// <summary>
+        /// The new-item row: the grid's own one cannot be used over a bound list here, so Down on the
+        /// last row adds a row to the data source, raises InitNewRow for it and focuses it.
+        /// </summary>
+        private void AddNewRow()
+        {
+            object item = Source.AddNew();
+            int handle = Source.IndexOf(item);
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
+            IEditableObject row = item as IEditableObject;
+            try { if (row != null) row.EndEdit(); else Source.EndEdit(); }
+            catch (Exception ex) { if (row != null) row.CancelEdit(); MessageBox.Show(ex.Message); return; }
+            if (Grid.Rows.Count != Source.Count) Source.ResetBindings(false);
+            FocusedRowHandle = handle;
+            FocusedColumn = VisibleColumns.FirstOrDefault();
+        }
+
         public void DeleteRow(int rowHandle)
         {
             if (IsValid(rowHandle)) Source.RemoveAt(rowHandle);
@@ -987,8 +1004,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                         source.Sort = (sorted ? source.Sort + ", " : "") + si.Column.FieldName + (si.SortOrder == ColumnSortOrder.Descending ? " DESC" : "");
                         sorted = true;
                     }
-                g.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
-                g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
+                g.AllowUserToAddRows = false;
+                g.AllowUserToDeleteRows = false;
                 g.MultiSelect = OptionsSelection.MultiSelect;
                 g.ShowCellToolTips = GridControl.ToolTipController == null;
                 g.DataSource = source;
@@ -1003,9 +1020,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SetSource(BindingSource source)
         {
             if (Source == source) return;
-            if (Source != null) Source.PositionChanged -= OnPositionChanged;
+            if (Source != null) { Source.PositionChanged -= OnPositionChanged; Source.ListChanged -= OnListChanged; }
             Source = source;
-            if (source != null) source.PositionChanged += OnPositionChanged;
+            if (source != null) { source.PositionChanged += OnPositionChanged; source.ListChanged += OnListChanged; }
+        }
+
+        /// <summary>The grid may rebuild its rows after a list change; unbound and per-cell editors are refilled afterwards.</summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            DataGridView g = Grid;
+            if (g != null && g.IsHandleCreated && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded))
+                g.BeginInvoke((MethodInvoker)delegate { FillRows(0, g.Rows.Count); });
         }
 
         private void OnPositionChanged(object sender, EventArgs e) { CheckFocusChanged(); }
@@ -1188,7 +1213,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (IsMain && e.RowIndex >= 0) RaiseDoubleClick(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             };
-            g.KeyDown += (s, e) => { if (IsMain) RaiseKeyDown(e); };
+            g.KeyDown += (s, e) =>
+            {
+                if (!IsMain) return;
+                RaiseKeyDown(e);
+                if (e.Handled) return;
+                if (e.KeyCode == Keys.Down && e.Modifiers == Keys.None && FocusedRowHandle >= RowCount - 1 && Source != null && Source.AllowNew
+                    && OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False)
+                {
+                    AddNewRow();
+                    e.Handled = true;
+                }
+                else if (e.KeyCode == Keys.Delete && e.Modifiers == Keys.Control && OptionsBehavior.AllowDeleteRows == DefaultBoolean.True)
+                {
+                    foreach (int row in Enumerable.Reverse(GetSelectedRows())) DeleteRow(row);
+                    e.Handled = true;
+                }
+            };
             g.MouseWheel += (s, e) => { if (IsMain) RaiseMouseWheel(e); };
             g.MouseMove += (s, e) =>
             {
@@ -1207,11 +1248,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var args = new CustomRowCellEditEventArgs(e.RowIndex, c, c.ColumnEdit);
                 CustomRowCellEditForEditing(this, args);
                 if (args.RepositoryItem != null && args.RepositoryItem.ReadOnly) e.Cancel = true;
-            };
-            g.UserAddedRow += (s, e) =>
-            {
-                int handle = e.Row.Index - 1;
-                if (IsMain && IsValid(handle)) InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
             };
             g.RowPrePaint += (s, e) => { m_StyleRow = -1; };
             g.CellFormatting += OnCellFormatting;
