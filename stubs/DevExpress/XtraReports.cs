@@ -103,7 +103,7 @@ namespace DevExpress.XtraReports.UI
         {
             DataTable t = s.Report.TableOf(DataMember);
             if (!Visible || t == null) return;
-            foreach (DataRow r in t.Rows)
+            foreach (DataRow r in XtraReport.Live(t))
                 s.Add(lines, r[Argument] + ": " + string.Join(", ", Values.Split(',').Select(v => v + " " + r[v])));
         }
     }
@@ -119,11 +119,11 @@ namespace DevExpress.XtraReports.UI
             if (Kind == "DetailReport")
             {
                 DataTable t = s.Report.TableOf(DataMember);
-                var sub = new RenderScope(s.Report, t, t != null && t.Rows.Count > 0 ? t.Rows[0] : null);
+                var sub = new RenderScope(s.Report, t, XtraReport.Live(t).FirstOrDefault());
                 foreach (XRControl c in Children) c.Render(sub, lines);
             }
             else if (Kind == "Detail" && s.Table != null)
-                foreach (DataRow r in s.Table.Rows)
+                foreach (DataRow r in XtraReport.Live(s.Table))
                     foreach (XRControl c in Children) c.Render(new RenderScope(s.Report, s.Table, r), lines);
             else
                 foreach (XRControl c in Children) c.Render(s, lines);
@@ -160,7 +160,7 @@ namespace DevExpress.XtraReports.UI
                 if (dot > 0 && (Table == null || Table.TableName != name.Substring(0, dot)))
                 {
                     DataTable t = Report.TableOf(name.Substring(0, dot));
-                    row = t != null && t.Rows.Count > 0 ? t.Rows[0] : null;
+                    row = XtraReport.Live(t).FirstOrDefault();
                 }
                 if (dot > 0) name = name.Substring(dot + 1);
                 return row != null && row.Table.Columns.Contains(name) ? Show(row[name]) : "";
@@ -248,11 +248,17 @@ namespace DevExpress.XtraReports.UI
             return ds.Tables[member] ?? ds.Tables[member.Split('.')[0]];
         }
 
+        /// <summary>The rows of a table that are not deleted.</summary>
+        internal static IEnumerable<DataRow> Live(DataTable t)
+        {
+            return t == null ? Enumerable.Empty<DataRow>() : t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+        }
+
         internal List<string> RenderLines()
         {
             List<string> lines = new List<string>();
             DataTable t = TableOf(DataMember);
-            RenderScope s = new RenderScope(this, t, t != null && t.Rows.Count > 0 ? t.Rows[0] : null);
+            RenderScope s = new RenderScope(this, t, Live(t).FirstOrDefault());
             foreach (XRControl c in Children) c.Render(s, lines);
             return lines;
         }
@@ -305,12 +311,14 @@ namespace DevExpress.XtraReports.UI
         {
             using (Form f = new Form { Text = DisplayName ?? Name, Width = 800, Height = 600 })
             {
-                f.Controls.Add(new TextBox
+                TextBox t = new TextBox
                 {
                     Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill,
                     Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, 9),
                     Text = string.Join(Environment.NewLine, RenderLines())
-                });
+                };
+                f.Controls.Add(t);
+                f.Shown += (s, e) => t.Select(0, 0);
                 f.ShowDialog();
             }
         }

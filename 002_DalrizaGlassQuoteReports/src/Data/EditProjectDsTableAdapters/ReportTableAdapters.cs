@@ -7,7 +7,11 @@ namespace Dalriza.GlassQuote.Reports.Data.EditProjectDsTableAdapters
     {
         const string Sql = "SELECT * FROM Rp_InvoiceProjectCustDetail";
         public int Fill(Tbl.Rp_InvoiceProjectCustDetailDataTable T) { return FillBy(T, Sql); }
-        public int FillByPrjCode(Tbl.Rp_InvoiceProjectCustDetailDataTable T, string PrjCode) { return FillBy(T, Sql + " WHERE ProjectCode = ?", PrjCode); }
+        // One row per project: the view has one per invoice of the project, so the first invoice's row is taken.
+        public int FillByPrjCode(Tbl.Rp_InvoiceProjectCustDetailDataTable T, string PrjCode)
+        {
+            return FillBy(T, Sql + " WHERE ProjectCode = ? AND (InvoiceCode IS NULL OR InvoiceCode = (SELECT MIN(InvoiceCode) FROM SD_NewInvoice WHERE ProjectCode = ?))", PrjCode, PrjCode);
+        }
         public int FillByPrjCodeInvCode(Tbl.Rp_InvoiceProjectCustDetailDataTable T, string PrjCode, string InvCode) { return FillBy(T, Sql + " WHERE ProjectCode = ? AND InvoiceCode = ?", PrjCode, InvCode); }
     }
 
@@ -21,9 +25,11 @@ namespace Dalriza.GlassQuote.Reports.Data.EditProjectDsTableAdapters
 
     public class Rp_CostLineItemTableAdapter : CReportTableAdapter
     {
-        const string Sql = "SELECT * FROM Rp_CostLineItem";
+        // With the line's extra item columns and an empty AddCols that the quotes fill from them.
+        const string Sql = "SELECT r.*, '' AS AddCols, b.AS1, b.AS2, b.AS3, b.AS4, b.AS5, b.AS6, b.AS7, b.AS8, b.AI1, b.AI2, b.AI3, b.AI4, b.AD1, b.AD2, b.AD3, b.AD4 "
+            + "FROM Rp_CostLineItem r LEFT JOIN Pr_BomLineItem b ON b.PrBomLineItemId = r.PrLineItemId";
         public int Fill(Tbl.Rp_CostLineItemDataTable T) { return FillBy(T, Sql); }
-        public int FillByPrjCode(Tbl.Rp_CostLineItemDataTable T, string PrjCode) { return FillBy(T, Sql + " WHERE ProjectCode = ?", PrjCode); }
+        public int FillByPrjCode(Tbl.Rp_CostLineItemDataTable T, string PrjCode) { return FillBy(T, Sql + " WHERE r.ProjectCode = ?", PrjCode); }
     }
 
     public class Rp_InvCostLineItemTableAdapter : CReportTableAdapter
