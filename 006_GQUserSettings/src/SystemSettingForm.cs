@@ -530,7 +530,9 @@ namespace GQUserSettings
                          "SelectProject"};
             foreach (System.Diagnostics.Process prs in System.Diagnostics.Process.GetProcesses())
             {
-                String name = prs.ProcessName;
+                // Mono reads the name on demand, which fails for a process that has just exited.
+                String name = "";
+                try { name = prs.ProcessName; } catch (InvalidOperationException) { }
 
                 if (paths.Contains(name))
                 {

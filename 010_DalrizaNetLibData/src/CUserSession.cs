@@ -406,15 +406,13 @@ namespace Dalriza.NetLib.Data
          ConnectionState cs;
          cs = DbConn.State;
          
-         if (m_SessionId == 0)
-         {
-            m_SessionId = 1;
-         }
+         // Outside a session (e.g. a failed login) the log goes to session 1; the session stays invalid.
+         int LogSessionId = (m_SessionId == 0) ? 1 : m_SessionId;
          string CurrTime = GetCurrDateTimeStr();
          OdbcCommand InCmd = 
           new OdbcCommand("INSERT INTO Um_UserLog" 
                          +  " ( SessionId, MsgType, Msg, LogDate )"
-                         +  " VALUES (" + m_SessionId
+                         +  " VALUES (" + LogSessionId
                          + ",?,?,"
                          + CurrTime
                          + ")" , DbConn);

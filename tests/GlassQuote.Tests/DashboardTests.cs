@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Dalriza.GalvevanLibUserManager.UI;
+using Dalriza.GlassQuote.Dashboard;
+using Dalriza.GlassQuote.GQLib;
+using Xunit;
+
+namespace GlassQuote.Tests
+{
+    /// <summary>
+    /// Like TestEnv.Answering, but a form shown again (the sign-in dialog is shown up to three
+    /// times) is answered again.
+    /// </summary>
+    public static class ModalAnswers
+    {
+        public static List<string> Answering(Action act, Func<Form, DialogResult?> answer = null)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                answered.RemoveWhere(form => !form.Visible);
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Modal || !form.Visible || !answered.Add(form)) continue;
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    seen.Add(text != null ? (string)text.GetValue(form) : form.GetType().Name);
+                    form.DialogResult = (answer == null ? null : answer(form)) ?? DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+    }
+
+    /// <summary>
+    /// The Dasboard form is created directly, as Program.cs creates it after the licence check;
+    /// the programs it starts are replaced by scripts that record their arguments.
+    /// </summary>
+    public class DashboardTests : IDisposable
+    {
+        static readonly string[] Started = { "m_SelCustExePath", "m_SelProjExePath", "m_MasterExePath", "m_ReportExePath", "m_GQUserSettingExePath", "m_Help", "m_QuickTut" };
+        readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
+        readonly string m_Dir = Path.Combine(TestEnv.Root, "started");
+
+        public DashboardTests()
+        {
+            TestEnv.FreshDb();
+            Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
+            Directory.CreateDirectory(m_Dir);
+            foreach (string name in Started)
+            {
+                FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
+                m_Saved[name] = field.GetValue(null);
+                string script = Path.Combine(m_Dir, name.Substring(2));
+                File.WriteAllText(script, "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.args\"\n");
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + script) { UseShellExecute = false }).WaitForExit();
+                field.SetValue(null, script);
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (var saved in m_Saved)
+                typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
+        }
+
+        // The arguments the started program got, one a line.
+        string[] StartedWith(string name)
+        {
+            string file = Path.Combine(m_Dir, name.Substring(2)) + ".args";
+            for (int i = 0; i < 100 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
+            System.Threading.Thread.Sleep(100);
+            string[] args = File.ReadAllLines(file);
+            File.Delete(file);
+            return args;
+        }
+
+        static Dasboard Open(List<string> shown, string[] args, params string[] passwords)
+        {
+            int tries = 0;
+            Dasboard dash = null;
+            shown.AddRange(ModalAnswers.Answering(() =>
+            {
+                dash = new Dasboard(args);
+                dash.Show();
+                Application.DoEvents();
+            }, form =>
+            {
+                if (!(form is LoginForm)) return DialogResult.OK;
+                TextBox[] boxes = form.Controls.OfType<TextBox>().ToArray();
+                boxes[0].Text = "admin";
+                boxes[1].Text = passwords[tries++];
+                return DialogResult.OK;
+            }));
+            return dash;
+        }
+
+        static T Field<T>(Dasboard dash, string name)
+        {
+            return (T)typeof(Dasboard).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dash);
+        }
+
+        static object Db(string sql, params object[] args)
+        {
+            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
+            {
+                conn.Open();
+                OdbcCommand cmd = new OdbcCommand(sql, conn);
+                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static int LastSession()
+        {
+            return Convert.ToInt32(Db("SELECT MAX(SessionId) FROM Um_Session"));
+        }
+
+        [Fact]
+        public void SignsInWithTheSeededUserAfterAWrongPassword()
+        {
+            List<string> shown = new List<string>();
+            Dasboard dash = Open(shown, new string[0], "wrong", "admin");
+            Assert.Equal(3, shown.Count);   // sign-in, refusal, sign-in
+            Assert.Equal("LoginForm", shown[2]);
+            int id = LastSession();
+            Assert.True(id > 1);
+            Assert.Equal("admin", Db("SELECT LoginId FROM Um_Session WHERE SessionId = ?", id));
+            Assert.Equal(DBNull.Value, Db("SELECT LogoutTime FROM Um_Session WHERE SessionId = ?", id));
+            Assert.Equal("User: admin    Role: Admin    Session: " + id, Field<Label>(dash, "lblSession").Text);
+            dash.Close();
+        }
+
+        [Fact]
+        public void ThreeWrongPasswordsCloseTheDashboardWithoutASession()
+        {
+            List<string> shown = new List<string>();
+            Dasboard dash = Open(shown, new string[0], "x", "y", "z");
+            Assert.Equal(6, shown.Count);
+            Assert.False(Field<Dalriza.NetLib.Data.CUserSession>(dash, "m_UserSession").IsValid());
+            Assert.True(dash.IsDisposed);
+            Assert.Equal(1, LastSession());
+        }
+
+        [Fact]
+        public void EachModuleGetsTheSessionAndAWayBackThatResumesIt()
+        {
+            List<string> shown = new List<string>();
+            Dasboard dash = Open(shown, new string[0], "admin");
+            int id = LastSession();
+            string[] buttons = { "btnCustomers", "btnProjects", "btnMasters", "btnReports", "btnSettings" };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                Field<Button>(dash, buttons[i]).PerformClick();
+                Assert.True(dash.IsDisposed);
+                string[] args = StartedWith(Started[i]);
+                Assert.Equal(new[] { "/SessionId", id.ToString(), "/OnClose", CGlobalVars.GQDashBoardExePath + " /SessionId " + id + " /OnClose " }, args);
+                Assert.Equal(DBNull.Value, Db("SELECT LogoutTime FROM Um_Session WHERE SessionId = ?", id));
+
+                // The module's OnClose splits that chain into the dashboard and its switches.
+                CGlobalVars.SplitOnCloseStr(args[3]);
+                Assert.Equal(CGlobalVars.GQDashBoardExePath, CGlobalVars.CallExe);
+                shown.Clear();
+                dash = Open(shown, CGlobalVars.CallExeArgs.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+                Assert.Empty(shown);
+                Assert.EndsWith("Session: " + id, Field<Label>(dash, "lblSession").Text);
+            }
+            dash.Close();
+            Assert.Equal(id, LastSession());
+        }
+
+        [Fact]
+        public void AnUnknownSessionIsNotResumed()
+        {
+            List<string> shown = new List<string>();
+            Dasboard dash = Open(shown, new[] { "/SessionId", "999", "/OnClose" });
+            Assert.Equal(new[] { "Session Id not available." }, shown);
+            Assert.True(dash.IsDisposed);
+        }
+
+        [Fact]
+        public void HelpTutorialAboutAndExitEndingTheSession()
+        {
+            List<string> shown = new List<string>();
+            Dasboard dash = Open(shown, new string[0], "admin");
+            int id = LastSession();
+            Field<Button>(dash, "btnHelp").PerformClick();
+            Assert.Empty(StartedWith("m_Help"));
+            Field<Button>(dash, "btnTutorial").PerformClick();
+            Assert.Empty(StartedWith("m_QuickTut"));
+            Field<Button>(dash, "btnAbout").PerformClick();
+            Form about = Application.OpenForms.OfType<AboutGQForm>().Single();
+            Assert.True(about.Visible);
+            about.Close();
+            Assert.False(dash.IsDisposed);
+
+            Field<Button>(dash, "btnExit").PerformClick();
+            Assert.True(dash.IsDisposed);
+            Assert.NotEqual(DBNull.Value, Db("SELECT LogoutTime FROM Um_Session WHERE SessionId = ?", id));
+        }
+    }
+}
