@@ -476,6 +476,7 @@ namespace Dalriza.GlassQuote.EditCustomer {
             // comCreditDays
             // 
             this.comCreditDays.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ma_CustomerBindingSource, "CreditDays", true));
+            this.comCreditDays.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.ma_CustomerBindingSource, "CreditDays", true));
             this.comCreditDays.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comCreditDays.FormattingEnabled = true;
             resources.ApplyResources(this.comCreditDays, "comCreditDays");
