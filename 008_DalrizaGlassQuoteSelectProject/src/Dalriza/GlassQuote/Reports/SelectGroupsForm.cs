@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using NirvNetLib;
-using NirvNetLib.Data;
 using Dalriza.GlassQuote.GQLib;
 using System.Data.Odbc;
 
