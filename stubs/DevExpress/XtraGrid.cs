@@ -1271,6 +1271,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView g = Grid;
             if (g == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !IsValid(e.RowIndex)) return;
+            if (g.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewCheckBoxCell) { g.CommitEdit(DataGridViewDataErrorContexts.Commit); g.EndEdit(); return; }
             RepositoryItemButtonEdit button = ((GridColumn)g.Columns[e.ColumnIndex].Tag).ColumnEdit as RepositoryItemButtonEdit;
             if (button == null || !(g.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             FocusedRowHandle = e.RowIndex;
