@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Security;
 using Microsoft.VisualBasic.FileIO;
 using Dalriza.GlassQuote.Master.Data.PlusGQMateCatgDataSetTableAdapters;
-using Dalriza.GlassQuote.Master.Data.PlusGQBoughtDataSetTableAdapters;
 using Dalriza.GlassQuote.Master.Properties;
 
 

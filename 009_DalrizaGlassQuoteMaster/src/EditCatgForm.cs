@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Dalriza.GlassQuote.Master.Data;
 using Dalriza.GlassQuote.Master.UI;
 using Dalriza.GlassQuote.GQLib;
+using PlusGQMateCatgDataSetTableAdapters = Dalriza.GlassQuote.Master.Data.PlusGQMateCatgDataSetTableAdapters;
 
 namespace Dalriza.GlassQuote.Master
 {

@@ -9,11 +9,9 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Dalriza.NetLib.Utils;
 using Dalriza.NetLib.Data;
-using Dalriza.GlassQuote.Share;
 using Dalriza.GlassQuote.Master.Data;
 using Dalriza.GlassQuote.Master.Properties;
 
-using Dalriza.GlassQuote.Master.Report.Data;
 using Dalriza.GlassQuote.Master.UI;
 
 #endregion
