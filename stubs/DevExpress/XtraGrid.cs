@@ -26,7 +26,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : Control, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
 
         internal readonly DataGridView Grid = new DataGridView();
         private int m_InitCount;
@@ -647,13 +646,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int FocusedRowHandle
         {
-            get
-            {
-                DataGridView g = Grid;
-                if (g != null && g.CurrentCell != null && g.CurrentCell.RowIndex == g.NewRowIndex && g.NewRowIndex >= RowCount)
-                    return GridControl.NewItemRowHandle;
-                return Source == null || Source.Count == 0 ? GridControl.InvalidRowHandle : Source.Position;
-            }
+            get { return Source == null || Source.Count == 0 ? GridControl.InvalidRowHandle : Source.Position; }
             set
             {
                 if (IsValid(value)) Source.Position = value;
@@ -1162,7 +1155,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 for (int r = Math.Max(start, 0); r < Math.Min(start + count, g.Rows.Count); r++)
                 {
-                    if (!IsValid(r) || r == g.NewRowIndex) continue;
+                    if (!IsValid(r)) continue;
                     DataGridViewRow row = g.Rows[r];
                     object item = Source[r];
                     foreach (DataGridViewColumn dc in unbound)
