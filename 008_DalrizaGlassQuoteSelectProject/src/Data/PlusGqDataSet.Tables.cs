@@ -111,38 +111,37 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             public global::System.Data.DataColumn GstRegn2Column => this.columnGstRegn2;
 
             private void InitClass() {
-                this.Columns.AddRange(new global::System.Data.DataColumn[] {
-                        new global::System.Data.DataColumn("MaCustomerId", typeof(int)),
-                        new global::System.Data.DataColumn("CustomerName", typeof(string)),
-                        new global::System.Data.DataColumn("City", typeof(string)),
-                        new global::System.Data.DataColumn("State", typeof(string)),
-                        new global::System.Data.DataColumn("Country", typeof(string)),
-                        new global::System.Data.DataColumn("Zip", typeof(string)),
-                        new global::System.Data.DataColumn("EMail", typeof(string)),
-                        new global::System.Data.DataColumn("Tel1", typeof(string)),
-                        new global::System.Data.DataColumn("Tel2", typeof(string)),
-                        new global::System.Data.DataColumn("Mobile", typeof(string)),
-                        new global::System.Data.DataColumn("Fax", typeof(string)),
-                        new global::System.Data.DataColumn("Website", typeof(string)),
-                        new global::System.Data.DataColumn("Rating", typeof(string)),
-                        new global::System.Data.DataColumn("CreditLimit", typeof(int)),
-                        new global::System.Data.DataColumn("VatTin", typeof(string)),
-                        new global::System.Data.DataColumn("CstTin", typeof(string)),
-                        new global::System.Data.DataColumn("ExciseRegn", typeof(string)),
-                        new global::System.Data.DataColumn("Remarks", typeof(string)),
-                        new global::System.Data.DataColumn("CustomerCode", typeof(string)),
-                        new global::System.Data.DataColumn("Address1", typeof(string)),
-                        new global::System.Data.DataColumn("Address2", typeof(string)),
-                        new global::System.Data.DataColumn("Address3", typeof(string)),
-                        new global::System.Data.DataColumn("ContactPersonName", typeof(string)),
-                        new global::System.Data.DataColumn("ContactPersonMobile", typeof(string)),
-                        new global::System.Data.DataColumn("DefaultTermsCondition", typeof(string)),
-                        new global::System.Data.DataColumn("CreditDays", typeof(string)),
-                        new global::System.Data.DataColumn("DiscountBand", typeof(string)),
-                        new global::System.Data.DataColumn("PanNo", typeof(string)),
-                        new global::System.Data.DataColumn("JunkBit", typeof(bool)),
-                        new global::System.Data.DataColumn("GstRegn1", typeof(string)),
-                        new global::System.Data.DataColumn("GstRegn2", typeof(string))});
+                base.Columns.Add(new global::System.Data.DataColumn("MaCustomerId", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("CustomerName", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("City", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("State", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Country", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Zip", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("EMail", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Tel1", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Tel2", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Mobile", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Fax", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Website", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Rating", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("CreditLimit", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("VatTin", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("CstTin", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("ExciseRegn", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Remarks", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("CustomerCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Address1", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Address2", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Address3", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("ContactPersonName", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("ContactPersonMobile", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("DefaultTermsCondition", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("CreditDays", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("DiscountBand", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("PanNo", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("JunkBit", typeof(bool)));
+                base.Columns.Add(new global::System.Data.DataColumn("GstRegn1", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("GstRegn2", typeof(string)));
                 this.InitVars();
             }
 
@@ -235,42 +234,41 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
 
 
             private void InitClass() {
-                this.Columns.AddRange(new global::System.Data.DataColumn[] {
-                        new global::System.Data.DataColumn("PrBomLineItemId", typeof(int)),
-                        new global::System.Data.DataColumn("ProjectCode", typeof(string)),
-                        new global::System.Data.DataColumn("PrOrderItemProductId", typeof(int)),
-                        new global::System.Data.DataColumn("MateCode", typeof(string)),
-                        new global::System.Data.DataColumn("GoodsType", typeof(string)),
-                        new global::System.Data.DataColumn("Name", typeof(string)),
-                        new global::System.Data.DataColumn("LengthMm", typeof(double)),
-                        new global::System.Data.DataColumn("WidthMm", typeof(double)),
-                        new global::System.Data.DataColumn("Quantity", typeof(double)),
-                        new global::System.Data.DataColumn("QtyUom", typeof(string)),
-                        new global::System.Data.DataColumn("ChargeLengthMm", typeof(double)),
-                        new global::System.Data.DataColumn("ChargeWidthMm", typeof(double)),
-                        new global::System.Data.DataColumn("AreaSqM", typeof(double)),
-                        new global::System.Data.DataColumn("ChargeAreaSqM", typeof(double)),
-                        new global::System.Data.DataColumn("Groups", typeof(string)),
-                        new global::System.Data.DataColumn("Remarks", typeof(string)),
-                        new global::System.Data.DataColumn("IsForCosting", typeof(bool)),
-                        new global::System.Data.DataColumn("Rotation", typeof(bool)),
-                        new global::System.Data.DataColumn("SalesAccount", typeof(string)),
-                        new global::System.Data.DataColumn("AS1", typeof(string)),
-                        new global::System.Data.DataColumn("AS2", typeof(string)),
-                        new global::System.Data.DataColumn("AS3", typeof(string)),
-                        new global::System.Data.DataColumn("AS4", typeof(string)),
-                        new global::System.Data.DataColumn("AS5", typeof(string)),
-                        new global::System.Data.DataColumn("AS6", typeof(string)),
-                        new global::System.Data.DataColumn("AS7", typeof(string)),
-                        new global::System.Data.DataColumn("AS8", typeof(string)),
-                        new global::System.Data.DataColumn("AI1", typeof(int)),
-                        new global::System.Data.DataColumn("AI2", typeof(int)),
-                        new global::System.Data.DataColumn("AI3", typeof(int)),
-                        new global::System.Data.DataColumn("AI4", typeof(int)),
-                        new global::System.Data.DataColumn("AD1", typeof(double)),
-                        new global::System.Data.DataColumn("AD2", typeof(double)),
-                        new global::System.Data.DataColumn("AD3", typeof(double)),
-                        new global::System.Data.DataColumn("AD4", typeof(double))});
+                base.Columns.Add(new global::System.Data.DataColumn("PrBomLineItemId", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjectCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("PrOrderItemProductId", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("MateCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("GoodsType", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Name", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("LengthMm", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("WidthMm", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("QtyUom", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("ChargeLengthMm", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("ChargeWidthMm", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("AreaSqM", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("ChargeAreaSqM", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("Groups", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("Remarks", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("IsForCosting", typeof(bool)));
+                base.Columns.Add(new global::System.Data.DataColumn("Rotation", typeof(bool)));
+                base.Columns.Add(new global::System.Data.DataColumn("SalesAccount", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS1", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS2", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS3", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS4", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS5", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS6", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS7", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AS8", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("AI1", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("AI2", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("AI3", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("AI4", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("AD1", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("AD2", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("AD3", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("AD4", typeof(double)));
                 this.InitVars();
             }
 
@@ -373,22 +371,21 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             public Pr_ItemRateRow NewPr_ItemRateRow() => ((Pr_ItemRateRow)(this.NewRow()));
 
             private void InitClass() {
-                this.Columns.AddRange(new global::System.Data.DataColumn[] {
-                        new global::System.Data.DataColumn("PrRateId", typeof(int)),
-                        new global::System.Data.DataColumn("ProjectCode", typeof(string)),
-                        new global::System.Data.DataColumn("GoodsType", typeof(string)),
-                        new global::System.Data.DataColumn("MateProcCode", typeof(string)),
-                        new global::System.Data.DataColumn("StdRate", typeof(double)),
-                        new global::System.Data.DataColumn("RateUom", typeof(string)),
-                        new global::System.Data.DataColumn("ProjectRate", typeof(double)),
-                        new global::System.Data.DataColumn("DiscBand", typeof(string)),
-                        new global::System.Data.DataColumn("DiscountedRate", typeof(double)),
-                        new global::System.Data.DataColumn("MinBillableQty", typeof(double)),
-                        new global::System.Data.DataColumn("HSNCodeSACode", typeof(string)),
-                        new global::System.Data.DataColumn("IsGoodsOrService", typeof(bool)),
-                        new global::System.Data.DataColumn("GSTCode", typeof(string)),
-                        new global::System.Data.DataColumn("CESSCode", typeof(string)),
-                        new global::System.Data.DataColumn("GstValidFromDate", typeof(global::System.DateTime))});
+                base.Columns.Add(new global::System.Data.DataColumn("PrRateId", typeof(int)));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjectCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("GoodsType", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("MateProcCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("StdRate", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("RateUom", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("ProjectRate", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("DiscBand", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("DiscountedRate", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("MinBillableQty", typeof(double)));
+                base.Columns.Add(new global::System.Data.DataColumn("HSNCodeSACode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("IsGoodsOrService", typeof(bool)));
+                base.Columns.Add(new global::System.Data.DataColumn("GSTCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("CESSCode", typeof(string)));
+                base.Columns.Add(new global::System.Data.DataColumn("GstValidFromDate", typeof(global::System.DateTime)));
                 this.InitVars();
             }
 
