@@ -47,7 +47,7 @@ namespace DevExpress.XtraReports.UI
     {
         internal override void Render(RenderScope s, List<string> lines)
         {
-            if (Visible) s.Add(lines, string.Join("  ", Children.Where(c => c.Visible).Select(c => s.Fill(c.Text ?? ""))));
+            if (Visible) s.Add(lines, string.Join("  ", Children.Where(c => c.Visible).Select(c => s.Fill(c.Text ?? "").Trim())));
         }
     }
 
@@ -306,7 +306,7 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>Shows the rendered text in a modal window.</summary>
+        /// <summary>Shows the rendered text in a modal window; Escape closes it.</summary>
         public void ShowPreviewDialog()
         {
             using (Form f = new Form { Text = DisplayName ?? Name, Width = 800, Height = 600 })
@@ -319,6 +319,8 @@ namespace DevExpress.XtraReports.UI
                 };
                 f.Controls.Add(t);
                 f.Shown += (s, e) => t.Select(0, 0);
+                f.KeyPreview = true;
+                f.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) f.Close(); };
                 f.ShowDialog();
             }
         }
