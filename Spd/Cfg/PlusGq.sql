@@ -127,8 +127,8 @@ CREATE TABLE Pr_Project (
   DeliveryZip VARCHAR(32), DeliveryDate DATETIME, DelyContactPerson VARCHAR(64), ContactMobileNo VARCHAR(16),
   OpenSessionId INTEGER, ProjectUom VARCHAR(255), TermsConditions TEXT, Notes TEXT, PreparedBy VARCHAR(32),
   CheckedBy VARCHAR(32), Status VARCHAR(32), LockFlag BIT NOT NULL DEFAULT 0, LockBy VARCHAR(32), LockDate DATETIME,
-  LockReason VARCHAR(128), IsFullyDelivered BIT NOT NULL DEFAULT 0, PrjString1 VARCHAR(255), PrjString2 VARCHAR(255),
-  PrjString3 VARCHAR(255), PrjString4 VARCHAR(255), PrjString5 VARCHAR(255), DeliveryPersonName VARCHAR(255),
+  LockReason VARCHAR(128), IsFullyDelivered BIT NOT NULL DEFAULT 0, PrjString1 VARCHAR(255) DEFAULT '', PrjString2 VARCHAR(255) DEFAULT '',
+  PrjString3 VARCHAR(255) DEFAULT '', PrjString4 VARCHAR(255) DEFAULT '', PrjString5 VARCHAR(255) DEFAULT '', DeliveryPersonName VARCHAR(255),
   PrjMargin DOUBLE, SearchFlag INTEGER DEFAULT 0, IsInterState BIT NOT NULL DEFAULT 0,
   DeliveryCompanyGstRegnNo VARCHAR(64) DEFAULT ' ', IsJobWork BIT NOT NULL DEFAULT 0, GstCalcDate DATETIME);
 
