@@ -76,6 +76,7 @@ namespace Dalriza.GlassQuote.Master
             btnNew.Location = new Point(10, 238);
             Button btnEdit = NewButton("Edit", OnEdit);
             btnEdit.Location = new Point(100, 238);
+            btnNew.Width = btnEdit.Width = 86;
             group.Controls.AddRange(new Control[] { list, btnNew, btnEdit });
             Controls.Add(group);
             return list;
@@ -83,7 +84,7 @@ namespace Dalriza.GlassQuote.Master
 
         private static Button NewButton(string Text, EventHandler OnClick, Image Image = null)
         {
-            Button button = new Button { Text = Text, Size = new Size(90, 26), Image = Image, ImageAlign = ContentAlignment.MiddleLeft };
+            Button button = new Button { Text = Text, Size = new Size(114, 26), Image = Image, ImageAlign = ContentAlignment.MiddleLeft };
             button.Click += OnClick;
             return button;
         }
