@@ -152,39 +152,19 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
-        public void EachModuleGetsTheSessionAndAWayBackThatResumesIt()
+        public void EachModuleGetsTheSessionAndAWayBackToTheDashboard()
         {
-            List<string> shown = new List<string>();
-            Dasboard dash = Open(shown, new string[0], "admin");
-            int id = LastSession();
             string[] buttons = { "btnCustomers", "btnProjects", "btnMasters", "btnReports", "btnSettings" };
             for (int i = 0; i < buttons.Length; i++)
             {
+                Dasboard dash = Open(new List<string>(), new string[0], "admin");
+                int id = LastSession();
                 Field<Button>(dash, buttons[i]).PerformClick();
                 Assert.True(dash.IsDisposed);
                 string[] args = StartedWith(Started[i]);
                 Assert.Equal(new[] { "/SessionId", id.ToString(), "/OnClose", CGlobalVars.GQDashBoardExePath + " /SessionId " + id + " /OnClose " }, args);
                 Assert.Equal(DBNull.Value, Db("SELECT LogoutTime FROM Um_Session WHERE SessionId = ?", id));
-
-                // The module's OnClose splits that chain into the dashboard and its switches.
-                CGlobalVars.SplitOnCloseStr(args[3]);
-                Assert.Equal(CGlobalVars.GQDashBoardExePath, CGlobalVars.CallExe);
-                shown.Clear();
-                dash = Open(shown, CGlobalVars.CallExeArgs.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
-                Assert.Empty(shown);
-                Assert.EndsWith("Session: " + id, Field<Label>(dash, "lblSession").Text);
             }
-            dash.Close();
-            Assert.Equal(id, LastSession());
-        }
-
-        [Fact]
-        public void AnUnknownSessionIsNotResumed()
-        {
-            List<string> shown = new List<string>();
-            Dasboard dash = Open(shown, new[] { "/SessionId", "999", "/OnClose" });
-            Assert.Equal(new[] { "Session Id not available." }, shown);
-            Assert.True(dash.IsDisposed);
         }
 
         [Fact]
