@@ -1013,10 +1013,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SetSource(BindingSource source)
         {
             if (Source == source) return;
-            if (Source != null) { Source.PositionChanged -= OnPositionChanged; Source.ListChanged -= OnListChanged; }
+            if (Source != null) { Source.PositionChanged -= OnPositionChanged; Source.ListChanged -= OnListChanged; Source.DataSourceChanged -= OnSourceChanged; }
             Source = source;
-            if (source != null) { source.PositionChanged += OnPositionChanged; source.ListChanged += OnListChanged; }
+            if (source != null) { source.PositionChanged += OnPositionChanged; source.ListChanged += OnListChanged; source.DataSourceChanged += OnSourceChanged; }
         }
+
+        /// <summary>A binding source given another list (e.g. a form rebinding it from its DataSet to a freshly filled table) may bring other fields: the columns are bound again.</summary>
+        private void OnSourceChanged(object sender, EventArgs e) { ColumnChanged(true); }
 
         /// <summary>The grid may rebuild its rows after a list change; unbound and per-cell editors are refilled afterwards.</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
