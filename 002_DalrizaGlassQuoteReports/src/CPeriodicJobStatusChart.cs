@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace Dalriza.GlassQuote.Reports
 {
     /// <summary>
-    /// Job status chart over a date range; only the report parameters are set here.
+    /// Job status chart over a date range: the number of projects of each status.
     /// </summary>
     class CPeriodicJobStatusChart : Dalriza.GlassQuote.Reports.CGqRepBase
     {
@@ -54,6 +54,21 @@ namespace Dalriza.GlassQuote.Reports
             {
                 return false;
             }
+            return true;
+        }
+
+        public override bool SetDataSource(XtraReport Report)
+        {
+            DateTime ToDate = Convert.ToDateTime(GetValueFor("TODATE")).Date;
+            DateTime FromDate = Convert.ToDateTime(GetValueFor("FROMDATE")).Date;
+            ReportDs RptDs = new ReportDs();
+            Data.ReportDsTableAdapters.Rp_JobStatusForChartsTableAdapter Adap = new Data.ReportDsTableAdapters.Rp_JobStatusForChartsTableAdapter();
+            Adap.FillByFromDateToDate(RptDs.Rp_JobStatusForCharts, FromDate, ToDate);
+            Report.DataSource = RptDs;
+            Report.DataAdapter = Adap;
+            Report.Parameters[0].Value = FromDate;
+            Report.Parameters[1].Value = ToDate;
+            SetReportRichTextHeader(Report);
             return true;
         }
 

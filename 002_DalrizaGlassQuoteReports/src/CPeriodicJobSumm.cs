@@ -13,7 +13,7 @@ using Dalriza.GlassQuote.Reports.UI;
 namespace Dalriza.GlassQuote.Reports
 {
     /// <summary>
-    /// Prompts for a date range for the periodic job summary; no data source is set here.
+    /// Prompts for a date range for the periodic job summary and lists the projects of that range.
     /// </summary>
     class CPeriodicJobSumm : CGqRepBase
     {
@@ -45,6 +45,22 @@ namespace Dalriza.GlassQuote.Reports
             // Both dates must be present; their order is not checked.
             if (this.GetValueFor("TODATE") == "") return false;
             if (this.GetValueFor("FROMDATE") == "") return false;
+            return true;
+        }
+
+        public override bool SetDataSource(XtraReport Report)
+        {
+            DateTime ToDate = Convert.ToDateTime(GetValueFor("TODATE")).Date;
+            DateTime FromDate = Convert.ToDateTime(GetValueFor("FROMDATE")).Date;
+            ReportDs RptDs = new ReportDs();
+            RptDs.EnforceConstraints = false;
+            Data.ReportDsTableAdapters.Rp_PeriodicJobSummaryTableAdapter Adap = new Data.ReportDsTableAdapters.Rp_PeriodicJobSummaryTableAdapter();
+            Adap.FillByFromDateToDate(RptDs.Rp_PeriodicJobSummary, FromDate, ToDate);
+            Report.DataSource = RptDs;
+            Report.DataAdapter = Adap;
+            Report.Parameters[0].Value = FromDate;
+            Report.Parameters[1].Value = ToDate;
+            SetReportRichTextHeader(Report);
             return true;
         }
     }

@@ -86,7 +86,7 @@ namespace Dalriza.GlassQuote.Reports
             Report.DataSource = RptDs;
             Report.DataAdapter = MyOpenPQTableAdapter;
 
-            NumRows = RptDs.Rp_PeriodicSale.Rows.Count;
+            NumRows = RptDs.Rp_PeriodicPIDetails.Rows.Count;
 
             if (NumRows == 0)
             {
