@@ -120,7 +120,7 @@ namespace Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters
 
     public class Rp_SalesLedgerForChartTableAdapter : CReportTableAdapter
     {
-        public int FillSalesDetailsForYear(Tbl.Rp_SalesLedgerForChartDataTable T, int CompanyId, DateTime FromDate, DateTime ToDate) { return FillBy(T, "SELECT * FROM Rp_SalesLedgerForChart WHERE CompanyId = ? AND MonthStart BETWEEN ? AND ? ORDER BY YearStr, MonthStr", CompanyId, FromDate, ToDate); }
+        public int FillSalesDetailsForYear(Tbl.Rp_SalesLedgerForChartDataTable T, int CompanyId, DateTime FromDate, DateTime ToDate) { return FillBy(T, "SELECT * FROM Rp_SalesLedgerForChart WHERE CompanyId = ? AND MonthStart BETWEEN date(?, 'start of month') AND ? ORDER BY YearStr, MonthStr", CompanyId, FromDate, ToDate); }
     }
 
     public class SD_ReceiptTableAdapter : CReportTableAdapter
