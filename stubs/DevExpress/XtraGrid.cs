@@ -989,7 +989,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
                 g.DataSource = null;
                 g.Columns.Clear();
-                foreach (GridColumn c in Columns) g.Columns.Add(CreateGridColumn(c));
+                foreach (GridColumn c in VisibleColumns) g.Columns.Add(CreateGridColumn(c));
                 bool sorted = false;
                 foreach (GridColumnSortInfo si in SortInfo)
                     if (source != null && si.SortOrder != ColumnSortOrder.None && FindProperty(si.Column.FieldName) != null)
@@ -1089,26 +1089,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                 : a == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
         }
 
-        /// <summary>Copies caption, visibility, order, width and read-only state to the grid columns.</summary>
+        /// <summary>
+        /// Copies caption, width and read-only state to the grid columns. The grid holds only the visible
+        /// columns, in display order (Mono's DataGridView scrolls sideways wrongly past hidden columns and
+        /// misplaces columns given a DisplayIndex), so another set or order of visible columns binds again.
+        /// </summary>
         private void SyncColumns()
         {
             DataGridView g = Grid;
             if (g == null || m_Building) return;
-            if (m_Pending) { Bind(); return; }
+            if (m_Pending || !g.Columns.Cast<DataGridViewColumn>().Select(dc => dc.Tag).SequenceEqual(VisibleColumns)) { Bind(); return; }
             m_Building = true;
             try
             {
-                int display = 0;
-                foreach (GridColumn c in VisibleColumns)
-                {
-                    DataGridViewColumn dc = FindGridColumn(c);
-                    if (dc != null) dc.DisplayIndex = display++;
-                }
                 foreach (DataGridViewColumn dc in g.Columns)
                 {
                     GridColumn c = (GridColumn)dc.Tag;
                     dc.HeaderText = c.Caption != "" ? c.Caption : c.FieldName;
-                    dc.Visible = c.Visible;
                     dc.Width = Math.Max(c.Width, 5);
                     dc.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly)
                         || (dc.DataPropertyName == "" && c.UnboundType == UnboundColumnType.Bound);
@@ -1185,6 +1182,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 string current = Convert.ToString(cell.Value);
                 if (!cc.Items.Contains(current)) cc.Items.Add(current);
                 row.Cells[dc.Index] = cc;
+                if (row.Cells.Count > row.DataGridView.Columns.Count) row.Cells.Remove(cell); // Mono's setter inserts the new cell before the old one
                 cell = cc;
             }
             if (e.RepositoryItem.ReadOnly) cell.ReadOnly = true;
