@@ -167,3 +167,22 @@ SQLRETURN SQL_API SQLBindParameter(SQLHSTMT stmt, SQLUSMALLINT no, SQLSMALLINT i
     }
     return real(stmt, no, io, ctype, stype, size, digits, ptr, buflen, ind);
 }
+
+typedef SQLRETURN (*colattr_fn)(SQLHSTMT, SQLUSMALLINT, SQLUSMALLINT, SQLPOINTER, SQLSMALLINT, SQLSMALLINT *, SQLLEN *);
+typedef SQLRETURN (*describe_fn)(SQLHSTMT, SQLUSMALLINT, SQLCHAR *, SQLSMALLINT, SQLSMALLINT *, SQLSMALLINT *, SQLULEN *, SQLSMALLINT *, SQLSMALLINT *);
+
+/* The SQLite driver answers SQL_CHAR for the type of a BLOB column here, though SQLDescribeCol says binary; Access gives
+   its OLE Object columns a binary type, so that type is passed on and the column reads as bytes. */
+SQLRETURN SQL_API SQLColAttribute(SQLHSTMT stmt, SQLUSMALLINT col, SQLUSMALLINT field, SQLPOINTER text, SQLSMALLINT buflen,
+                                  SQLSMALLINT *len, SQLLEN *num)
+{
+    colattr_fn real = (colattr_fn)dlsym(RTLD_NEXT, "SQLColAttribute");
+    describe_fn describe = (describe_fn)dlsym(RTLD_NEXT, "SQLDescribeCol");
+    SQLRETURN ret = real(stmt, col, field, text, buflen, len, num);
+    SQLSMALLINT type;
+    if (SQL_SUCCEEDED(ret) && num && (field == SQL_DESC_CONCISE_TYPE || field == SQL_DESC_TYPE || field == SQL_COLUMN_TYPE)
+        && SQL_SUCCEEDED(describe(stmt, col, NULL, 0, NULL, &type, NULL, NULL, NULL))
+        && (type == SQL_BINARY || type == SQL_VARBINARY || type == SQL_LONGVARBINARY))
+        *num = type;
+    return ret;
+}
