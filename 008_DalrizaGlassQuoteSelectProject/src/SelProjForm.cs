@@ -337,8 +337,8 @@ namespace Dalriza.GlassQuote.SelectProject
 				NewDbName = GetPrjCode() + ".mdb";
 
 				string PlusGqDb = CGlobalFunc.GetValueFromRegFor("SPD");
-				string PlusGqDbPath = PlusGqDb + "\\cfg\\PlusGq.mdb";
-				string NewDbPath = PlusGqDb + "\\cfg\\" + NewDbName;
+				string PlusGqDbPath = PlusGqDb + "\\Cfg\\PlusGq.mdb";
+				string NewDbPath = PlusGqDb + "\\Cfg\\" + NewDbName;
 
 				//copy PlusGq.mdb and rename it as ProjectCode.mdb.
 				File.Delete(NewDbPath);
