@@ -8,7 +8,7 @@ namespace Dalriza.GlassQuote.Master.Data {
     /// DataRow class with a DataRowBuilder constructor), Count and a row indexer.
     /// </summary>
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public abstract class MasterDataTable<TRow> : TypedTableBase<TRow> where TRow : DataRow {
+    public abstract class MasterDataTable<TRow> : DataTable where TRow : DataRow {
 
         protected MasterDataTable(string tableName) {
             this.TableName = tableName;

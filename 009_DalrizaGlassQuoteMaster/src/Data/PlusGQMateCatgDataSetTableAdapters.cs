@@ -34,7 +34,7 @@ namespace Dalriza.GlassQuote.Master.Data.PlusGQMateCatgDataSetTableAdapters {
 
     public class Ma_MaterialTableAdapter : MasterTableAdapterBase {
 
-        private const string Columns = "MateCode, CatgCode, Thick, Brand, Manufacturer, ToolTipText, ItemPic, MinSheetThickMm, MaxSheetThickMm, " +
+        private const string Columns = "MateCode, CatgCode, Thick, Brand, Manufacturer, ToolTipText, MinSheetThickMm, MaxSheetThickMm, " +
             "Rate, RateUOM, DiscBand1, DiscBand2, DiscBand3, DiscBand4, DiscBand5, DiscBand6, DiscBand7, DiscBand8, CheckSheetThkRange, " +
             "Discontinued, MinBillableQty, Shade, Model, HSNCode, GSTCode, CESSCode";
 
