@@ -591,6 +591,10 @@ INSERT INTO Ma_Choices (ChoiceCode, DbValue, DispValue, Priority, AddlInfo) VALU
   ('PAYMENT_TYPE', 'CASH', 'Cash', 1, ''), ('PAYMENT_TYPE', 'CHEQUE', 'Cheque', 2, ''), ('PAYMENT_TYPE', 'NEFT', 'Bank transfer', 3, ''),
   ('PAYMENT_STATUS', 'RECEIVED', 'Received', 1, ''), ('PAYMENT_STATUS', 'CLEARED', 'Cleared', 2, '');
 
+-- HSN (goods) and SAC (services) codes that a material's or process's tax code is picked from.
+INSERT INTO Ma_GstMaster (HSNCodeSACode, IsGoodsOrService, GSTCode, CESSCode) VALUES
+  ('7005', 1, 'GST18', 'CESS0'), ('7007', 1, 'GST18', 'CESS0'), ('9988', 0, 'GST18', 'CESS0');
+
 -- One company; its CompanyCode is the ST_DEF_COMPANY value.
 INSERT INTO Ma_Company (CompanyId, CompanyCode, CompanyName, Remarks, PrjExpr, DcExpr, InvExpr, DNExpr, CNExpr,
   WriteOffExpr, Address1, Address2, Address3, City, State, Country, Zip, EMail, Tel1, Tel2, Mobile, Website, PanNo,
