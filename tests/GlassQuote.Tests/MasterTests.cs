@@ -173,6 +173,17 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void ClosingTheMainFormRunsTheOnCloseChain()
+        {
+            string done = Path.Combine(TestEnv.Root, "closed-" + Guid.NewGuid());
+            MasterForm master = OpenMaster();
+            Field<GQCLAParser>(master, "m_GQCmdLineArgs").OnCloseStr = "/bin/touch " + done;
+            master.Close();
+            for (int i = 0; i < 50 && !File.Exists(done); i++) System.Threading.Thread.Sleep(100);
+            Assert.True(File.Exists(done));
+        }
+
+        [Fact]
         public void NewMaterialTakesTheGeneratedCodeAndText()
         {
             AddCategory("SG", "GLAS", "", "Area");
@@ -232,8 +243,6 @@ namespace GlassQuote.Tests
         {
             AddCategory("SG", "GLAS", "", "Area");
             AddMaterial("FLOAT5", "GLAS", "Sqm");
-            Db("INSERT INTO Ma_GstMaster (HSNCodeSACode, IsGoodsOrService, GSTCode, CESSCode) VALUES ('7005', 1, 'GST18', 'CESS0'), " +
-                "('7007', 1, 'GST12', 'CESS0'), ('9988', 0, 'GST18', 'CESS0')");
             EditMateProcForm form = Open(new EditMateProcForm("MATE", "FLOAT5", "SG", "Area"));
             ComboBox hsn = Field<ComboBox>(form, "comboBoxHSNCode");
             Assert.Equal(new[] { "7005", "7007" }, hsn.Items.Cast<string>());
