@@ -158,4 +158,20 @@ namespace Dalriza.GlassQuote.Master.Data {
             return parameter;
         }
     }
+
+    /// <summary>
+    /// What the designer sets on a DataSet's TableAdapterManager besides its adapters; no member of
+    /// a manager is called.
+    /// </summary>
+    public abstract class MasterTableAdapterManagerBase : System.ComponentModel.Component {
+
+        public enum UpdateOrderOption {
+            InsertUpdateDelete = 0,
+            UpdateInsertDelete = 1,
+        }
+
+        public UpdateOrderOption UpdateOrder { get; set; }
+
+        public bool BackupDataSetBeforeUpdate { get; set; }
+    }
 }

@@ -280,18 +280,9 @@ namespace Dalriza.GlassQuote.Master.Data.PlusGQChrgSizeDataSetTableAdapters {
     }
 
     /// <summary>
-    /// The adapters the designer sets, and the order it asks for; no member of it is called.
+    /// The adapters the designer sets.
     /// </summary>
-    public class TableAdapterManager : System.ComponentModel.Component {
-
-        public enum UpdateOrderOption {
-            InsertUpdateDelete = 0,
-            UpdateInsertDelete = 1,
-        }
-
-        public UpdateOrderOption UpdateOrder { get; set; }
-
-        public bool BackupDataSetBeforeUpdate { get; set; }
+    public class TableAdapterManager : MasterTableAdapterManagerBase {
 
         public Ma_CategoryTableAdapter Ma_CategoryTableAdapter { get; set; }
 
