@@ -1,5 +1,4 @@
 namespace Dalriza.GlassQuote.Master.Data {
-    using System;
     using System.Data;
 
     /// <summary>

@@ -1,5 +1,4 @@
 namespace Dalriza.GlassQuote.Master.Data.PlusGQMateCatgDataSetTableAdapters {
-    using System;
     using System.Data;
     using System.Data.Odbc;
 
