@@ -32,13 +32,22 @@ namespace Dalriza.GlassQuote.GQLib.Data.PlusGqDataSetTableAdapters {
             }
         }
 
-        internal OdbcConnection Connection {
+        public OdbcConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this._connection = new OdbcConnection();
-                    this._connection.ConnectionString = global::Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString;
+                    this._connection.ConnectionString = this.DefaultConnectionString;
                 }
                 return this._connection;
+            }
+        }
+
+        /// <summary>
+        /// The connection string a new connection takes; a program's adapters give their own Settings'.
+        /// </summary>
+        protected virtual string DefaultConnectionString {
+            get {
+                return global::Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString;
             }
         }
 
@@ -76,6 +85,17 @@ namespace Dalriza.GlassQuote.GQLib.Data.PlusGqDataSetTableAdapters {
             command.CommandType = CommandType.Text;
             foreach (OdbcParameter parameter in parameters) {
                 command.Parameters.Add(parameter);
+            }
+            return command;
+        }
+
+        /// <summary>
+        /// A command on this adapter's connection with one "?" parameter per type, in order (p0, p1, ...).
+        /// </summary>
+        protected OdbcCommand NewCommand(string commandText, OdbcType type, params OdbcType[] types) {
+            OdbcCommand command = this.NewCommand(commandText, new OdbcParameter("p0", type));
+            for (int i = 0; (i < types.Length); i = (i + 1)) {
+                command.Parameters.Add(new OdbcParameter("p" + (i + 1), types[i]));
             }
             return command;
         }

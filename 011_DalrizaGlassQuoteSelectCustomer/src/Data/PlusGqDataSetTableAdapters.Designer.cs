@@ -3,105 +3,14 @@ namespace Dalriza.GlassQuote.SelectCustomer.Data.PlusGqDataSetTableAdapters {
     using System.Data.Odbc;
 
     /// <summary>
-    ///Represents the connection and commands used to retrieve and save data. The connection takes
-    ///Settings.Default.PlusGqConnectionString on first use; callers may change its ConnectionString.
+    ///The base of this program's table adapters: GQLib's, on this program's Settings.Default.PlusGqConnectionString.
     ///</summary>
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    public abstract class PlusGqTableAdapterBase : System.ComponentModel.Component {
+    public abstract class PlusGqTableAdapterBase : global::Dalriza.GlassQuote.GQLib.Data.PlusGqDataSetTableAdapters.PlusGqTableAdapterBase {
 
-        private OdbcDataAdapter _adapter;
-
-        private OdbcConnection _connection;
-
-        private OdbcCommand[] _commandCollection;
-
-        protected PlusGqTableAdapterBase() {
-            this.ClearBeforeFill = true;
-        }
-
-        internal OdbcConnection Connection {
+        protected override string DefaultConnectionString {
             get {
-                if ((this._connection == null)) {
-                    this._connection = new OdbcConnection(global::Dalriza.GlassQuote.SelectCustomer.Properties.Settings.Default.PlusGqConnectionString);
-                }
-                return this._connection;
+                return global::Dalriza.GlassQuote.SelectCustomer.Properties.Settings.Default.PlusGqConnectionString;
             }
-        }
-
-        protected OdbcCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this._commandCollection = this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-
-        public bool ClearBeforeFill { get; set; }
-
-        protected abstract OdbcCommand[] InitCommandCollection();
-
-        /// <summary>
-        /// A command on this adapter's connection with one "?" parameter per type, in order.
-        /// </summary>
-        protected OdbcCommand NewCommand(string commandText, params OdbcType[] types) {
-            OdbcCommand command = new OdbcCommand(commandText, this.Connection);
-            for (int i = 0; (i < types.Length); i = (i + 1)) {
-                command.Parameters.Add(new OdbcParameter("p" + i, types[i]));
-            }
-            return command;
-        }
-
-        private static void SetValues(OdbcCommand command, object[] values) {
-            for (int i = 0; (i < values.Length); i = (i + 1)) {
-                command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]);
-            }
-        }
-
-        protected int FillBy(DataTable dataTable, int commandIndex, params object[] values) {
-            if ((this._adapter == null)) {
-                this._adapter = new OdbcDataAdapter();
-            }
-            this._adapter.SelectCommand = this.CommandCollection[commandIndex];
-            SetValues(this._adapter.SelectCommand, values);
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            return this._adapter.Fill(dataTable);
-        }
-
-        /// <summary>
-        /// First column of the first row, or null when there is no row or the value is DBNull.
-        /// </summary>
-        protected object Scalar(int commandIndex, params object[] values) {
-            return this.Execute(commandIndex, values, true);
-        }
-
-        protected int NonQuery(int commandIndex, params object[] values) {
-            return ((int)(this.Execute(commandIndex, values, false)));
-        }
-
-        private object Execute(int commandIndex, object[] values, bool scalar) {
-            OdbcCommand command = this.CommandCollection[commandIndex];
-            SetValues(command, values);
-            ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & ConnectionState.Open) != ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            object returnValue;
-            try {
-                returnValue = (scalar ? command.ExecuteScalar() : command.ExecuteNonQuery());
-            }
-            finally {
-                if ((previousConnectionState == ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
-            if (((returnValue == null) || (returnValue.GetType() == typeof(global::System.DBNull)))) {
-                return null;
-            }
-            return returnValue;
         }
     }
 
