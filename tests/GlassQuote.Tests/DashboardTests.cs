@@ -9,6 +9,7 @@ using Dalriza.GalvevanLibUserManager.UI;
 using Dalriza.GlassQuote.Dashboard;
 using Dalriza.GlassQuote.GQLib;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 namespace GlassQuote.Tests
 {
@@ -61,8 +62,7 @@ namespace GlassQuote.Tests
                 FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
                 m_Saved[name] = field.GetValue(null);
                 string script = Path.Combine(m_Dir, name.Substring(2));
-                File.WriteAllText(script, "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.args\"\n");
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + script) { UseShellExecute = false }).WaitForExit();
+                Recorder(script);
                 field.SetValue(null, script);
             }
         }
@@ -76,12 +76,7 @@ namespace GlassQuote.Tests
         // The arguments the started program got, one a line.
         string[] StartedWith(string name)
         {
-            string file = Path.Combine(m_Dir, name.Substring(2)) + ".args";
-            for (int i = 0; i < 100 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
-            System.Threading.Thread.Sleep(100);
-            string[] args = File.ReadAllLines(file);
-            File.Delete(file);
-            return args;
+            return RecordedArgs(Path.Combine(m_Dir, name.Substring(2)));
         }
 
         static Dasboard Open(List<string> shown, string[] args, params string[] passwords)
@@ -102,22 +97,6 @@ namespace GlassQuote.Tests
                 return DialogResult.OK;
             }));
             return dash;
-        }
-
-        static T Field<T>(Dasboard dash, string name)
-        {
-            return (T)typeof(Dasboard).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dash);
-        }
-
-        static object Db(string sql, params object[] args)
-        {
-            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
-            {
-                conn.Open();
-                OdbcCommand cmd = new OdbcCommand(sql, conn);
-                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static int LastSession()

@@ -13,6 +13,7 @@ using Dalriza.NetLib.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 namespace GlassQuote.Tests
 {
@@ -42,8 +43,7 @@ namespace GlassQuote.Tests
             foreach (string name in Started.Concat(new[] { "m_Next" }))
             {
                 string script = Script(name);
-                File.WriteAllText(script, "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.args\"\n");
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + script) { UseShellExecute = false }).WaitForExit();
+                Recorder(script);
                 if (name == "m_Next") continue;
                 FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
                 m_Saved[name] = field.GetValue(null);
@@ -76,39 +76,7 @@ namespace GlassQuote.Tests
         // The arguments the started program got, one a line; null when it was not started.
         string[] StartedWith(string name)
         {
-            string file = Script(name) + ".args";
-            for (int i = 0; i < 50 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
-            if (!File.Exists(file)) return null;
-            System.Threading.Thread.Sleep(100);
-            string[] args = File.ReadAllLines(file);
-            File.Delete(file);
-            return args;
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, args);
-        }
-
-        static object Db(string sql, params object[] args)
-        {
-            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
-            {
-                conn.Open();
-                OdbcCommand cmd = new OdbcCommand(sql, conn);
-                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static int Count(string sql, params object[] args)
-        {
-            return Convert.ToInt32(Db(sql, args));
+            return RecordedArgs(Script(name));
         }
 
         static void AddProject(string code, string desc, DateTime date)

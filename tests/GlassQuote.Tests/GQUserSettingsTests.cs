@@ -15,6 +15,7 @@ using GQUserSettings;
 using GQUserSettings.Data;
 using Microsoft.Win32;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 namespace GlassQuote.Tests
 {
@@ -28,16 +29,6 @@ namespace GlassQuote.Tests
             GQUserSettings.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
             Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
             CGlobalFunc.SetPropValueFor("admin", "ST_REPORT_WATERMARK", "DRAFT");
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, args);
         }
 
         // The grid events' argument classes have internal constructors (row handle first).
@@ -63,17 +54,6 @@ namespace GlassQuote.Tests
         {
             Field<Button>(form, button).PerformClick();
             Application.DoEvents();
-        }
-
-        static object Db(string sql, params object[] args)
-        {
-            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
-            {
-                conn.Open();
-                OdbcCommand cmd = new OdbcCommand(sql, conn);
-                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static string PropDefVal(string code)

@@ -17,15 +17,6 @@ namespace GlassQuote.Tests
             Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
         }
 
-        static void Exec(string sql)
-        {
-            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
-            {
-                conn.Open();
-                new OdbcCommand(sql, conn).ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void ConnectionStringAndFoldersComeFromTheRegistry()
         {
@@ -65,7 +56,7 @@ namespace GlassQuote.Tests
             int defId = 0;
             Assert.Equal(1, CGlobalFunc.GetNoOfCompanyAndDefCompId(ref defId));
             Assert.Equal(1, defId);
-            Exec("INSERT INTO Ma_Company (CompanyCode, CompanyName) VALUES ('2', 'Second Glass Works')");
+            TestEnv.Db("INSERT INTO Ma_Company (CompanyCode, CompanyName) VALUES ('2', 'Second Glass Works')");
             Assert.Equal(2, CGlobalFunc.GetNoOfCompanyAndDefCompId(ref defId));
             Assert.Equal("Second Glass Works", CGlobalFunc.GetCompanyName(2));
 
@@ -150,7 +141,7 @@ namespace GlassQuote.Tests
             Assert.True(CGlobalFunc.MakeDirForProjetReports("PI.9"));
             Assert.True(Directory.Exists(TestEnv.Spd + @"/PrjReps/PI.9"));
 
-            Exec("INSERT INTO Ma_TallyMappingVars (GqFieldName, TallyMappingName) VALUES ('CustomerName', 'PartyLedger')");
+            TestEnv.Db("INSERT INTO Ma_TallyMappingVars (GqFieldName, TallyMappingName) VALUES ('CustomerName', 'PartyLedger')");
             List<KeyValuePair<string, string>> mapping = new List<KeyValuePair<string, string>>();
             CGlobalFunc.FillTallyMappingVarsInList(ref mapping);
             Assert.Contains(new KeyValuePair<string, string>("CustomerName", "PartyLedger"), mapping);

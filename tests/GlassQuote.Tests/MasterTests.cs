@@ -13,6 +13,7 @@ using Dalriza.GlassQuote.Master.UI;
 using Dalriza.NetLib.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 namespace GlassQuote.Tests
 {
@@ -34,16 +35,6 @@ namespace GlassQuote.Tests
             Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
         }
 
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, args);
-        }
-
         static T Open<T>(T form) where T : Form
         {
             form.Show();
@@ -60,17 +51,6 @@ namespace GlassQuote.Tests
         static void Text(Form form, string control, string text)
         {
             Field<Control>(form, control).Text = text;
-        }
-
-        static object Db(string sql, params object[] args)
-        {
-            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
-            {
-                conn.Open();
-                OdbcCommand cmd = new OdbcCommand(sql, conn);
-                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static void AddCategory(string goodsType, string catgCode, string applyGoodsType, string costBasedOn)

@@ -13,6 +13,7 @@ using Dalriza.GlassQuote.Reports.UI;
 using Dalriza.NetLib.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 namespace GlassQuote.Tests
 {
@@ -81,8 +82,7 @@ namespace GlassQuote.Tests
             Directory.CreateDirectory(m_Dir);
             foreach (string name in new[] { "m_Help", "m_ReportTut", "m_OnClose" })
             {
-                File.WriteAllText(Script(name), "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.args\"\n");
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + Script(name)) { UseShellExecute = false }).WaitForExit();
+                Recorder(Script(name));
                 if (name == "m_OnClose") continue;
                 FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
                 m_Saved[name] = field.GetValue(null);
@@ -111,11 +111,6 @@ namespace GlassQuote.Tests
             return typeof(CGqRepBase).Assembly.GetType("Dalriza.GlassQuote.Reports." + name, true);
         }
 
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
         string Script(string name)
         {
             return Path.Combine(m_Dir, "run-" + name.Substring(2));
@@ -123,11 +118,7 @@ namespace GlassQuote.Tests
 
         string[] StartedWith(string name)
         {
-            string file = Script(name) + ".args";
-            for (int i = 0; i < 50 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
-            if (!File.Exists(file)) return null;
-            System.Threading.Thread.Sleep(100);
-            return File.ReadAllLines(file);
+            return RecordedArgs(Script(name));
         }
 
         static string OthReps(string file) { return Path.Combine(TestEnv.Spd, "OthReps", file); }

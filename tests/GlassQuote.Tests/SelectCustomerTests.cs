@@ -11,6 +11,7 @@ using Dalriza.GlassQuote.SelectCustomer;
 using Dalriza.NetLib.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 namespace GlassQuote.Tests
 {
@@ -36,8 +37,7 @@ namespace GlassQuote.Tests
             foreach (string name in Started.Concat(new[] { "m_Closed" }))
             {
                 string script = Script(name);
-                File.WriteAllText(script, "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.args\"\n");
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + script) { UseShellExecute = false }).WaitForExit();
+                Recorder(script);
                 if (name == "m_Closed") continue;
                 FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
                 m_Saved[name] = field.GetValue(null);
@@ -61,29 +61,13 @@ namespace GlassQuote.Tests
         // The arguments the started program got, one a line; null when it was not started.
         string[] StartedWith(string name)
         {
-            string file = Script(name) + ".args";
-            for (int i = 0; i < 50 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
-            if (!File.Exists(file)) return null;
-            System.Threading.Thread.Sleep(100);
-            string[] args = File.ReadAllLines(file);
-            File.Delete(file);
-            return args;
+            return RecordedArgs(Script(name));
         }
 
         bool NotStarted(string name)
         {
             System.Threading.Thread.Sleep(1000);
             return !File.Exists(Script(name) + ".args");
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, args);
         }
 
         // Clicks the dialog's button after the answering timer's tick has returned, so that the
@@ -96,17 +80,6 @@ namespace GlassQuote.Tests
                 if (dlg.DialogResult == DialogResult.None) dlg.DialogResult = DialogResult.Cancel;
             }));
             return DialogResult.None;
-        }
-
-        static object Db(string sql, params object[] args)
-        {
-            using (OdbcConnection conn = new OdbcConnection(TestEnv.ConnStr))
-            {
-                conn.Open();
-                OdbcCommand cmd = new OdbcCommand(sql, conn);
-                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
-                return cmd.ExecuteScalar();
-            }
         }
 
         static void AddCustomer(string code, string name)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Odbc;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -45,6 +46,60 @@ namespace GlassQuote.Tests
                 m_Ready = true;
             }
             File.Copy(Path.Combine(RepoRoot, "Spd", "Cfg", "PlusGq.mdb"), DbPath, true);
+        }
+
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>A private field of a form or class under test.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
+        }
+
+        /// <summary>Calls a private method, e.g. a button's click handler.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, Private).Invoke(owner, args);
+        }
+
+        /// <summary>Runs one statement on the test database; its first value, or null.</summary>
+        public static object Db(string sql, params object[] args)
+        {
+            using (OdbcConnection conn = new OdbcConnection(ConnStr))
+            {
+                conn.Open();
+                OdbcCommand cmd = new OdbcCommand(sql, conn);
+                foreach (object arg in args) cmd.Parameters.AddWithValue("p", arg);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// Writes an executable script at path that stands in for a program the code starts: it
+        /// records its arguments, one a line, in path + ".args" (read them with RecordedArgs).
+        /// </summary>
+        public static string Recorder(string path)
+        {
+            File.WriteAllText(path, "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.args\"\n");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + path) { UseShellExecute = false }).WaitForExit();
+            return path;
+        }
+
+        /// <summary>The arguments the recorder at path got; null when it did not run within 5 s. The record is removed.</summary>
+        public static string[] RecordedArgs(string path)
+        {
+            string file = path + ".args";
+            for (int i = 0; i < 50 && !File.Exists(file); i++) System.Threading.Thread.Sleep(100);
+            if (!File.Exists(file)) return null;
+            System.Threading.Thread.Sleep(100);
+            string[] args = File.ReadAllLines(file);
+            File.Delete(file);
+            return args;
+        }
+
+        public static int Count(string sql, params object[] args)
+        {
+            return Convert.ToInt32(Db(sql, args));
         }
 
         /// <summary>
