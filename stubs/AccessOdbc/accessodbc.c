@@ -2,6 +2,7 @@
 /* Only the functions below are defined here; every other ODBC call resolves to the SQLite driver this library links against. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
+#include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -100,10 +101,38 @@ static char *translate(const char *text, SQLINTEGER len)
     return out;
 }
 
+/* A DateTime parameter comes as a TIMESTAMP_STRUCT, which the SQLite driver writes as '2026-12-14 00:00:00.000', text that sorts
+   after the stored '2026-12-14 00:00:00', so a >= or <= against it missed a row dated on the bound moment. It is bound as text
+   in the stored form instead, written from the caller's struct before each execute (a caller changes the value without binding
+   again). One entry per timestamp parameter of a statement, until it is bound again or the statement freed. */
+static struct stamp { struct stamp *next; SQLHSTMT stmt; SQLUSMALLINT no; TIMESTAMP_STRUCT *ts; SQLLEN *ind, len; char text[40]; } *stamps;
+static pthread_mutex_t stamps_lock = PTHREAD_MUTEX_INITIALIZER;
+
+/* Writes the text of the statement's timestamp parameters (no < 0), or drops the entry of parameter no (all of them for 0). */
+static void stamps_of(SQLHSTMT stmt, int no)
+{
+    pthread_mutex_lock(&stamps_lock);
+    for (struct stamp **p = &stamps, *s; (s = *p); ) {
+        if (s->stmt != stmt || (no > 0 && s->no != no)) {
+            p = &s->next;
+        } else if (no >= 0) {
+            *p = s->next;
+            free(s);
+        } else {
+            s->len = s->ind && *s->ind == SQL_NULL_DATA ? SQL_NULL_DATA : SQL_NTS;
+            snprintf(s->text, sizeof s->text, "%04d-%02d-%02d %02d:%02d:%02d", s->ts->year, s->ts->month, s->ts->day, s->ts->hour,
+                     s->ts->minute, s->ts->second);
+            p = &s->next;
+        }
+    }
+    pthread_mutex_unlock(&stamps_lock);
+}
+
 static SQLRETURN run(const char *name, SQLHSTMT stmt, SQLCHAR *text, SQLINTEGER len)
 {
     sql_fn real = (sql_fn)dlsym(RTLD_NEXT, name);
     char *sql = translate((const char *)text, len);
+    stamps_of(stmt, -1);
     SQLRETURN ret = real(stmt, (SQLCHAR *)sql, SQL_NTS);
     free(sql);
     return ret;
@@ -151,6 +180,15 @@ SQLRETURN SQL_API SQLBindParameter(SQLHSTMT stmt, SQLUSMALLINT no, SQLSMALLINT i
     bind_fn real = (bind_fn)dlsym(RTLD_NEXT, "SQLBindParameter");
     int w = ctype == SQL_C_WCHAR ? (int)sizeof(SQLWCHAR) : 1, n, k;
     char text[32], iso[32];
+    stamps_of(stmt, no);
+    if ((ctype == SQL_C_TYPE_TIMESTAMP || ctype == SQL_C_TIMESTAMP) && io == SQL_PARAM_INPUT && ptr) {
+        struct stamp *s = malloc(sizeof *s);
+        pthread_mutex_lock(&stamps_lock);
+        *s = (struct stamp){ stamps, stmt, no, ptr, ind };
+        stamps = s;
+        pthread_mutex_unlock(&stamps_lock);
+        return real(stmt, no, io, SQL_C_CHAR, stype, size, digits, s->text, sizeof s->text, &s->len);
+    }
     if ((ctype == SQL_C_CHAR || ctype == SQL_C_WCHAR) && ptr && ind && *ind >= 0 && *ind / w < (SQLLEN)sizeof text) {
         for (n = 0; n < *ind / w; n++) {
             unsigned c = w == 1 ? ((SQLCHAR *)ptr)[n] : ((SQLWCHAR *)ptr)[n];
@@ -185,4 +223,22 @@ SQLRETURN SQL_API SQLColAttribute(SQLHSTMT stmt, SQLUSMALLINT col, SQLUSMALLINT 
         && (type == SQL_BINARY || type == SQL_VARBINARY || type == SQL_LONGVARBINARY))
         *num = type;
     return ret;
+}
+
+SQLRETURN SQL_API SQLExecute(SQLHSTMT stmt)
+{
+    stamps_of(stmt, -1);
+    return ((SQLRETURN (*)(SQLHSTMT))dlsym(RTLD_NEXT, "SQLExecute"))(stmt);
+}
+
+SQLRETURN SQL_API SQLFreeStmt(SQLHSTMT stmt, SQLUSMALLINT option)
+{
+    if (option == SQL_DROP || option == SQL_RESET_PARAMS) stamps_of(stmt, 1);
+    return ((SQLRETURN (*)(SQLHSTMT, SQLUSMALLINT))dlsym(RTLD_NEXT, "SQLFreeStmt"))(stmt, option);
+}
+
+SQLRETURN SQL_API SQLFreeHandle(SQLSMALLINT type, SQLHANDLE handle)
+{
+    if (type == SQL_HANDLE_STMT) stamps_of(handle, 1);
+    return ((SQLRETURN (*)(SQLSMALLINT, SQLHANDLE))dlsym(RTLD_NEXT, "SQLFreeHandle"))(type, handle);
 }

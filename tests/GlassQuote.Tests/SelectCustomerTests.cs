@@ -350,6 +350,22 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void AProjectAtMidnightOfTheCutoffDayCountsInTheLastYear()
+        {
+            string gamma = "GAMMA." + Year;
+            AddCustomer(gamma, "Gamma Glass");
+            // Stored as the database holds dates, 'yyyy-MM-dd HH:mm:ss'.
+            Db("INSERT INTO Pr_Project (ProjectCode, ProjectDate, ProjectDesc, CustomerCode, Status) VALUES ('P4', ?, 'test', ?, 'OPEN')",
+                DateTime.Today.AddYears(-1).ToString("yyyy-MM-dd HH:mm:ss"), gamma);
+            Db("INSERT INTO Pr_PrjCostBrkUp VALUES ('P4', 100, 0, 0, 0, 0, 0)");
+            SelCustForm form = Open();
+            Field<Button>(form, "btnCalcAndShowInvoice").PerformClick();
+
+            DataRow row = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gCtrlSelCust").DataSource).Select("CustomerCode = '" + gamma + "'")[0];
+            Assert.Equal(new object[] { 1, 100.0 }, new[] { row["cNoPrjLast1Yr"], row["cPrjCostLast1yr"] });
+        }
+
+        [Fact]
         public void AboutTutorialHelpAndCloseStartWhatCGlobalVarsNames()
         {
             SelCustForm form = Open();
