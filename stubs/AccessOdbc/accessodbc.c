@@ -233,12 +233,12 @@ SQLRETURN SQL_API SQLExecute(SQLHSTMT stmt)
 
 SQLRETURN SQL_API SQLFreeStmt(SQLHSTMT stmt, SQLUSMALLINT option)
 {
-    if (option == SQL_DROP || option == SQL_RESET_PARAMS) stamps_of(stmt, 1);
+    if (option == SQL_DROP || option == SQL_RESET_PARAMS) stamps_of(stmt, 0);
     return ((SQLRETURN (*)(SQLHSTMT, SQLUSMALLINT))dlsym(RTLD_NEXT, "SQLFreeStmt"))(stmt, option);
 }
 
 SQLRETURN SQL_API SQLFreeHandle(SQLSMALLINT type, SQLHANDLE handle)
 {
-    if (type == SQL_HANDLE_STMT) stamps_of(handle, 1);
+    if (type == SQL_HANDLE_STMT) stamps_of(handle, 0);
     return ((SQLRETURN (*)(SQLSMALLINT, SQLHANDLE))dlsym(RTLD_NEXT, "SQLFreeHandle"))(type, handle);
 }
