@@ -635,7 +635,7 @@ namespace Dalriza.GlassQuote.Reports
                     RTFFile = m_BillOfSupplyConditionFileName;
                     if (Report.Landscape)
                     {
-                        RTFFile = m_InvHeaderLandscapeRepxFileName;
+                        RTFFile = m_BillOfSupplyConditionFileName;
                     }
                     break;
                 default:

@@ -191,6 +191,14 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void LandscapeBillOfSupplyHasTheBillOfSupplyTerms()
+        {
+            TestEnv.Db("UPDATE SD_NewInvoice SET InvType = 'INV.Bill of Supply' WHERE InvoiceCode = 'INV1'");
+            string text = Run("CInvoice", "PRJINVALT", "BosL", "PRJCODE", "C001.1", "INVCODE", "INV1");
+            Assert.EndsWith("Bill of supply: no tax is charged on these goods.", text);
+        }
+
+        [Fact]
         public void DetailedQuotationListsCostDetails()
         {
             string text = Run("CDetailQuotation", "DETAILPRJQUOTE", "DQ", "GROUPSTR", "Ground", "PRJCODE", "C001.1");
