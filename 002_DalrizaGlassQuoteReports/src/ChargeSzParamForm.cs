@@ -120,14 +120,16 @@ namespace Dalriza.GlassQuote.Reports
 
 		private void SetComboBoxDataSource()
 		{
-			// "ALL" goes first so it is the default choice. Each call appends again, so this runs
-			// once per load.
+			// "ALL" goes first so it is the default choice; it is selected once bound, as the box
+			// (bound to the form before the list comes) shows nothing under Mono. Each call
+			// appends again, so this runs once per load.
 			m_CustCodeList.Add(new NameValue("ALL", "ALL"));
 			foreach (ReportDs.CustomerDetailRow row in customerDetailTableAdapter.GetData().Rows)
 			{
 				this.m_CustCodeList.Add(new NameValue(row.CustomerName, row.CustomerCode));
 			}
 			nameValueBindingSource.DataSource = this.m_CustCodeList;
+			this.comBoxCustCode.SelectedIndex = 0;
 		}
 
 		#endregion

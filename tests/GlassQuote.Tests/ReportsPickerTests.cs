@@ -250,6 +250,13 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void ChargeSizesOpenOnAllCustomers()
+        {
+            Assert.Equal(new[] { "ChargeSzParamForm", "Form" }, Click("btnChargeSize", f => Tick(f, "gViewChrgSz", "CLR")));
+            Assert.Contains("CLR  Clear Glass  ALL  4-12  0  300", PdfText("ChargeSize.pdf"));
+        }
+
+        [Fact]
         public void ChargeSizesWithoutCategoryAreRefused()
         {
             Assert.Equal(new[] { "ChargeSzParamForm", "Category not Selected" }, Click("btnChargeSize", f =>
