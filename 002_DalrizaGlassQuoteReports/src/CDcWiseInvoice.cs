@@ -33,7 +33,6 @@ namespace Dalriza.GlassQuote.Reports
         {
             string PrjCode; string InvCode;
             Dalriza.GlassQuote.Reports.Data.EditProjectDs Ds;
-            string sAreaUOM;
 
             string os;
             os = CGlobalFunc.GetDirFormDb("FL_REPX", "$SPD");
@@ -60,16 +59,11 @@ namespace Dalriza.GlassQuote.Reports
             CustAdp.FillByPrjCode(Ds.Rp_InvoiceProjectCustDetail, PrjCode);
             // The project must return at least one customer row, otherwise Rows[0] throws. Only
             // the first row is rewritten.
-            sAreaUOM = ((Data.EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).ProjectUom;
-            string sAreaUOMDesc = GetAreaLengthUnitStr(sAreaUOM);
-            ((Data.EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).ProjectUom = sAreaUOMDesc;
-            string sAdd1 = ""; string sDAdd1=""; string InvType1 = "";
+            SetHeaderUnitAndAddresses(Ds);
+            string InvType1 = "";
             // The "INV." prefix is removed before the type is shown, while the full InvType is
             // still passed on for header and footer selection.
             InvType1 = InvType.ToString().Replace("INV.", "");
-            GetCustomerAddressAndDeliveryAddress(Ds, ref  sAdd1, ref sDAdd1);
-            ((Data.EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).Address1 = sAdd1;
-            ((Data.EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).DeliveryAddLine1 = sDAdd1;
             ((Data.EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).InvDispCode = InvDispCode;
             ((Data.EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).InvType = InvType1;
 

@@ -461,6 +461,21 @@ namespace Dalriza.GlassQuote.Reports
         }
 
         /// <summary>
+        /// Rewrites the first customer-detail row for the report header: the project's unit code
+        /// becomes its unit text, and Address1 and DeliveryAddLine1 the combined addresses.
+        /// </summary>
+        public void SetHeaderUnitAndAddresses(EditProjectDs Ds)
+        {
+            string sAreaUOM = ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).ProjectUom;
+            string sAreaUOMDesc = GetAreaLengthUnitStr(sAreaUOM);
+            ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).ProjectUom = sAreaUOMDesc;
+            string sAdd1 = ""; string sDAdd1="";
+            GetCustomerAddressAndDeliveryAddress(Ds, ref  sAdd1, ref sDAdd1);
+            ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).Address1 = sAdd1;
+            ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)Ds.Rp_InvoiceProjectCustDetail.Rows[0]).DeliveryAddLine1 = sDAdd1;
+        }
+
+        /// <summary>
         /// Copies each "Report" property into the report parameter with the same exact,
         /// case-sensitive name; properties with no matching parameter are ignored.
         /// </summary>

@@ -31,6 +31,7 @@ namespace Dalriza.GlassQuote.Reports
             string PrjCode = GetValueFor("PRJCODE");
             Data.EditProjectDs Ds = new Data.EditProjectDs();
             new Data.EditProjectDsTableAdapters.Rp_InvoiceProjectCustDetailTableAdapter().FillByPrjCode(Ds.Rp_InvoiceProjectCustDetail, PrjCode);
+            SetHeaderUnitAndAddresses(Ds);
             Data.EditProjectDsTableAdapters.RP_MultiDeliveryTableAdapter Adap = new Data.EditProjectDsTableAdapters.RP_MultiDeliveryTableAdapter();
             Adap.FillByDcNoPrjCode(Ds.RP_MultiDelivery, GetValueFor("DCNO"), PrjCode);
             string CompanyCode = GQLib.CGlobalFunc.GetPropDefValueForPropCode("ST_DEF_COMPANY");

@@ -132,6 +132,14 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void DeliveryChallanHeaderShowsTheUnitTextAndTheCombinedAddresses()
+        {
+            string text = Run("CMultiDelivery", "PRJDC", "DC", "PRJCODE", "C001.1", "DCNO", "DC1");
+            Assert.Contains("Address: 12 MG Road Camp  Pune Maharashtra India\nDelivery: Plot 7 Hinjewadi   Pune", text);
+            Assert.Contains("Units: Area - Sqm,   Length - mm", text);
+        }
+
+        [Fact]
         public void DeliveryChallanIsRefusedWithoutChallanNumber()
         {
             List<string> shown;
