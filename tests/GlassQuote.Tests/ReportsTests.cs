@@ -309,9 +309,11 @@ namespace GlassQuote.Tests
         [Fact]
         public void ChallanWiseInvoiceListsLinesByChallan()
         {
+            TestEnv.Db("INSERT INTO Pr_InvCostLineDetail (InvCostLineItemId, Name, Type, MateProcCode, Qty, QtyUom, Cost, cHideInReport) VALUES (1, 'Clear glass 12mm', 'BI', 'GL12', 3.84, 'SqM', 8000, 0)");
             string text = Run("CDcWiseInvoice", "PRJDCWISEINV", "DCI", "PRJCODE", "C001.1", "INVCODE", "INV1");
             Assert.Contains("CHALLAN WISE INVOICE", text);
-            Assert.Contains("DC.1  Window pane  Edge polish  4 Nos  9600", text);
+            Assert.Contains("DC.1  Window pane  Edge polish  16 RMtr  1600", text);
+            Assert.Contains("DC.1  Window pane  Clear glass 12mm  3.84 SqM  8000", text);
         }
 
         [Fact]
