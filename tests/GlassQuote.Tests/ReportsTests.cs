@@ -132,6 +132,14 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void DeliveryChallanHeaderShowsTheUnitTextAndTheCombinedAddresses()
+        {
+            string text = Run("CMultiDelivery", "PRJDC", "DC", "PRJCODE", "C001.1", "DCNO", "DC1");
+            Assert.Contains("Address: 12 MG Road Camp  Pune Maharashtra India\nDelivery: Plot 7 Hinjewadi   Pune", text);
+            Assert.Contains("Units: Area - Sqm,   Length - mm", text);
+        }
+
+        [Fact]
         public void DeliveryChallanIsRefusedWithoutChallanNumber()
         {
             List<string> shown;
@@ -188,6 +196,14 @@ namespace GlassQuote.Tests
             Assert.Contains("Window pane  12mm clear toughened  7007  4 Nos  2500  0  9600", text);
             Assert.Contains("Window pane  Edge polish Edge polish  16 RMtr", text);
             Assert.EndsWith("Terms: payment due within the credit days agreed. Goods once delivered are not taken back.", text);
+        }
+
+        [Fact]
+        public void LandscapeBillOfSupplyHasTheBillOfSupplyTerms()
+        {
+            TestEnv.Db("UPDATE SD_NewInvoice SET InvType = 'INV.Bill of Supply' WHERE InvoiceCode = 'INV1'");
+            string text = Run("CInvoice", "PRJINVALT", "BosL", "PRJCODE", "C001.1", "INVCODE", "INV1");
+            Assert.EndsWith("Bill of supply: no tax is charged on these goods.", text);
         }
 
         [Fact]
@@ -293,9 +309,11 @@ namespace GlassQuote.Tests
         [Fact]
         public void ChallanWiseInvoiceListsLinesByChallan()
         {
+            TestEnv.Db("INSERT INTO Pr_InvCostLineDetail (InvCostLineItemId, Name, Type, MateProcCode, Qty, QtyUom, Cost, cHideInReport) VALUES (1, 'Clear glass 12mm', 'BI', 'GL12', 3.84, 'SqM', 8000, 0)");
             string text = Run("CDcWiseInvoice", "PRJDCWISEINV", "DCI", "PRJCODE", "C001.1", "INVCODE", "INV1");
             Assert.Contains("CHALLAN WISE INVOICE", text);
-            Assert.Contains("DC.1  Window pane  Edge polish  4 Nos  9600", text);
+            Assert.Contains("DC.1  Window pane  Edge polish  16 RMtr  1600", text);
+            Assert.Contains("DC.1  Window pane  Clear glass 12mm  3.84 SqM  8000", text);
         }
 
         [Fact]
