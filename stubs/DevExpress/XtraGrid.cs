@@ -1021,9 +1021,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>A binding source given another list (e.g. a form rebinding it from its DataSet to a freshly filled table) may bring other fields: the columns are bound again.</summary>
         private void OnSourceChanged(object sender, EventArgs e) { ColumnChanged(true); }
 
-        /// <summary>The grid may rebuild its rows after a list change; unbound and per-cell editors are refilled afterwards.</summary>
+        /// <summary>
+        /// The grid may rebuild its rows after a list change; unbound and per-cell editors are refilled afterwards.
+        /// A list that gains or loses fields (a fill adding its query's columns) binds the columns again.
+        /// </summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) { ColumnChanged(true); return; }
             DataGridView g = Grid;
             if (g != null && g.IsHandleCreated && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded))
                 g.BeginInvoke((MethodInvoker)delegate { FillRows(0, g.Rows.Count); });

@@ -166,6 +166,16 @@ namespace GlassQuote.Tests
             Assert.Equal("Project Code : C001.7, Project Strings : Tower B,,,,,", tip.Info.Text);
         }
         [Fact]
+        public void ProjectListShowsTheCostsTheListFillAdds()
+        {
+            Db("INSERT INTO Pr_PrjCostBrkUp (ProjectCode, GlassCost, FittingCost, LinealCost, LabourCost, ProcessCost, AdditionalCost) VALUES ('PI.7', 1000, 200, 50, 100, 300, 75)");
+            SelProjForm form = Open();
+
+            DataGridViewRow row = ((DataGridView)Field<DevExpress.XtraGrid.GridControl>(form, "gCtrlEditProj").Controls[0]).Rows[RowOf(form, "PI.7")];
+            Assert.Equal(new[] { 1250.0, 400, 1725 }, new[] { "colMateCost", "colProcessCost", "colTotalCost" }.Select(c => Convert.ToDouble(row.Cells[c].Value, System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        [Fact]
         public void KeywordSearchFindsCustomersMaterialsAndProcessesAndResetListsAll()
         {
             SelProjForm form = Open();
