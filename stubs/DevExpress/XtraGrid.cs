@@ -1013,6 +1013,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SetSource(BindingSource source)
         {
             if (Source == source) return;
+            // Another list: the focus passes through no row to the first, so FocusedRowChanged is raised.
+            if (Source != null && source != null && Source.List != source.List) m_LastFocused = GridControl.InvalidRowHandle;
             if (Source != null) { Source.PositionChanged -= OnPositionChanged; Source.ListChanged -= OnListChanged; Source.DataSourceChanged -= OnSourceChanged; }
             Source = source;
             if (source != null) { source.PositionChanged += OnPositionChanged; source.ListChanged += OnListChanged; source.DataSourceChanged += OnSourceChanged; }

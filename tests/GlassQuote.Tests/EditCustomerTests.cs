@@ -549,6 +549,20 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void AfterADeleteTheDetailsShowTheNowFocusedReceiptsLines()
+        {
+            Db("INSERT INTO SD_Receipt (PaymentId, CompanyId, CustCode, Amount, AdhocAmount) VALUES (5, 1, 'CUST1', 1200, 0)");
+            Db("INSERT INTO SD_Receipt (PaymentId, CompanyId, CustCode, Amount, AdhocAmount) VALUES (6, 1, 'CUST1', 800, 0)");
+            Db("INSERT INTO SD_ReceiptDetails (ProjectCode, InvCode, PaymentId, Amount) VALUES ('PI.1', '1.INV.1', 5, 1200)");
+            Db("INSERT INTO SD_ReceiptDetails (ProjectCode, InvCode, PaymentId, Amount) VALUES ('PI.1', '1.INV.1', 6, 800)");
+            ReceiveAmount form = OpenPayments();
+            GridView details = Field<GridView>(form, "gridViewreceiptDetail");
+            Assert.Equal(new object[] { 1200.0 }, Column(details, "Amount"));
+            Answer(() => Call(form, "btnDeletePayment_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
+            Assert.Equal(new object[] { 800.0 }, Column(details, "Amount"));
+        }
+
+        [Fact]
         public void ANoteIsDeletedButAnInvoiceIsRefused()
         {
             ReceiveAmount form = OnAccountReceipt();
