@@ -1146,6 +1146,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IndicatorWidth > 0) g.RowHeadersWidth = Math.Max(IndicatorWidth, 4);
             if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
+            if (OptionsView.RowAutoHeight)
+            {
+                // Mono sizes an auto-height row to the bare text, too low for its cells to draw it: rows get the height a grid gives its font.
+                g.RowTemplate.Height = Math.Max(RowHeight, a.Row.Font.Height + 9);
+                foreach (DataGridViewRow r in g.Rows) r.Height = g.RowTemplate.Height;
+            }
         }
 
         /// <summary>Fills the unbound cells of the given rows and applies CustomRowCellEdit.</summary>

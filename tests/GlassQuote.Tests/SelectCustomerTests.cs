@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Odbc;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -347,6 +348,36 @@ namespace GlassQuote.Tests
             Assert.Equal(800.0, Convert.ToDouble(Db("SELECT cPendingAmount FROM Ma_Customer WHERE CustomerCode = ?", beta)));
             Assert.True(View(form).Columns["cPendingAmount"].Visible);
             Assert.True(View(form).Columns["cNoPrjLast1Yr"].Visible);
+        }
+
+        [Fact]
+        public void CtrlWheelZoomKeepsTheRowsShowingTheirValues()
+        {
+            SelCustForm form = Open();
+            GridView view = View(form);
+            // Control.ModifierKeys reads Mono's X11 key state: Control is marked down in it for the wheel.
+            Type x11 = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            object keyboard = x11.GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", Private).GetValue(keyboard);
+            keys[(int)Keys.ControlKey] = 0x80;
+            try
+            {
+                for (int i = 0; i < 4; i++) Call(form, "gViewSelCust_MouseWheel", view, new MouseEventArgs(MouseButtons.None, 0, 100, 60, -120));
+            }
+            finally { keys[(int)Keys.ControlKey] = 0; }
+            Application.DoEvents();
+
+            DataGridView grid = (DataGridView)Field<DevExpress.XtraGrid.GridControl>(form, "gCtrlSelCust").Controls[0];
+            Assert.Equal(18.25f, grid.DefaultCellStyle.Font.SizeInPoints, 2);
+            // The customer's name is drawn in its cell: pixels there differ from the cell's background.
+            Rectangle cell = grid.GetCellDisplayRectangle(0, 0, false);
+            using (Bitmap shot = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(shot, new Rectangle(0, 0, grid.Width, grid.Height));
+                Color back = shot.GetPixel(cell.Right - 3, cell.Top + 3);
+                int drawn = Enumerable.Range(cell.Left + 2, cell.Width - 4).SelectMany(x => Enumerable.Range(cell.Top + 2, cell.Height - 4).Select(y => shot.GetPixel(x, y))).Count(c => c != back);
+                Assert.True(drawn > 50, drawn + " pixels of text in " + cell);
+            }
         }
 
         [Fact]
