@@ -1013,6 +1013,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SetSource(BindingSource source)
         {
             if (Source == source) return;
+            // Another list: the focus passes through no row to the first, so FocusedRowChanged is raised.
+            if (Source != null && source != null && Source.List != source.List) m_LastFocused = GridControl.InvalidRowHandle;
             if (Source != null) { Source.PositionChanged -= OnPositionChanged; Source.ListChanged -= OnListChanged; Source.DataSourceChanged -= OnSourceChanged; }
             Source = source;
             if (source != null) { source.PositionChanged += OnPositionChanged; source.ListChanged += OnListChanged; source.DataSourceChanged += OnSourceChanged; }
@@ -1021,9 +1023,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>A binding source given another list (e.g. a form rebinding it from its DataSet to a freshly filled table) may bring other fields: the columns are bound again.</summary>
         private void OnSourceChanged(object sender, EventArgs e) { ColumnChanged(true); }
 
-        /// <summary>The grid may rebuild its rows after a list change; unbound and per-cell editors are refilled afterwards.</summary>
+        /// <summary>
+        /// The grid may rebuild its rows after a list change; unbound and per-cell editors are refilled afterwards.
+        /// A list that gains or loses fields (a fill adding its query's columns) binds the columns again.
+        /// </summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) { ColumnChanged(true); return; }
             DataGridView g = Grid;
             if (g != null && g.IsHandleCreated && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded))
                 g.BeginInvoke((MethodInvoker)delegate { FillRows(0, g.Rows.Count); });
@@ -1139,6 +1146,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IndicatorWidth > 0) g.RowHeadersWidth = Math.Max(IndicatorWidth, 4);
             if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
+            if (OptionsView.RowAutoHeight)
+            {
+                // Mono sizes an auto-height row to the bare text, too low for its cells to draw it: rows get the height a grid gives its font.
+                g.RowTemplate.Height = Math.Max(RowHeight, a.Row.Font.Height + 9);
+                foreach (DataGridViewRow r in g.Rows) r.Height = g.RowTemplate.Height;
+            }
         }
 
         /// <summary>Fills the unbound cells of the given rows and applies CustomRowCellEdit.</summary>
