@@ -49,7 +49,7 @@ namespace GQUserSettings
                 fileName = dlg.FileName;
             }
 
-            bool bRet = ExportToXmlFile();
+            bool bRet = ExportToXmlFile(fileName);
             if (bRet == true)
             {
                 MessageBox.Show("File is successfully exported to " + fileName);
@@ -199,7 +199,7 @@ namespace GQUserSettings
             }
         }
 
-        public bool ExportToXmlFile()
+        public bool ExportToXmlFile(string FileName)
         {
             DialogResult dres = MessageBox.Show("If you want to change some Application Setting,email the XML file generated to support@vendor.example with required changes.\nDo you really want to export it.", "", MessageBoxButtons.YesNo);
             if (dres == DialogResult.No)
@@ -208,8 +208,6 @@ namespace GQUserSettings
             }
             string AppPath = CGlobalVars.GQUserSettingExePath;
 
-            string StartFolderArg = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string FileName = StartFolderArg + "\\GqUserSetting.xml";
             try
             {
                 FileStream FStreamObject = new FileStream(FileName, FileMode.Create, FileAccess.Write);

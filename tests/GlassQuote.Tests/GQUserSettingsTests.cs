@@ -91,12 +91,11 @@ namespace GlassQuote.Tests
 
         static string Export(SystemSettingForm form)
         {
-            string ignored = Path.Combine(TestEnv.Root, "ignored-" + Guid.NewGuid() + ".xml");
-            var shown = ModalAnswers.Answering(() => Click(form, "btnExportXmlFile"), f => YesOrFile(f, ignored));
-            // The chosen name is not used: the file goes to the personal folder.
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\GqUserSetting.xml";
-            Assert.Contains("File is successfully exported to " + file, shown);
-            return File.Exists(file) ? file : file.Replace('\\', '/');
+            string file = Path.Combine(TestEnv.Root, "chosen-" + Guid.NewGuid() + ".xml");
+            var shown = ModalAnswers.Answering(() => Click(form, "btnExportXmlFile"), f => YesOrFile(f, file));
+            Assert.Equal(2, shown.Count(m => m == "File is successfully exported to " + file));
+            Assert.True(File.Exists(file));
+            return file;
         }
 
         [Fact]
