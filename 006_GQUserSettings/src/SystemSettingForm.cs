@@ -531,6 +531,11 @@ namespace GQUserSettings
                 // Mono reads the name on demand, which fails for a process that has just exited.
                 String name = "";
                 try { name = prs.ProcessName; } catch (InvalidOperationException) { }
+                // Under Mono each program's process is "mono" (or "mono-sgen"): the program is its argument ending in ".exe".
+                if (name.StartsWith("mono"))
+                {
+                    try { name = Path.GetFileNameWithoutExtension(File.ReadAllText("/proc/" + prs.Id + "/cmdline").Split('\0').First(a => a.EndsWith(".exe")).Replace('\\', '/')); } catch (Exception) { }
+                }
 
                 if (paths.Contains(name))
                 {

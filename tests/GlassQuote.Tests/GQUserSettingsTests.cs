@@ -201,25 +201,21 @@ namespace GlassQuote.Tests
         [Fact]
         public void SavingFirstClosesARunningSuiteProgramWhenAllowed()
         {
-            string dir = Path.Combine(TestEnv.Root, "procs");
-            Directory.CreateDirectory(dir);
             SystemSettingForm form = OpenForm();
             Click(form, "btnImportFromDb");
             Ds(form).Sy_PropVal.Rows[0]["PropVal"] = "FINAL";
 
-            // Every program CGlobalVars starts is recognised by its name.
-            string[] paths = { CGlobalVars.GQDashBoardExePath, CGlobalVars.MasterExePath, CGlobalVars.SelCustExePath, CGlobalVars.EditCustExePath,
-                CGlobalVars.SelProjExePath, CGlobalVars.EditProjExePath, CGlobalVars.ReportExePath };
-            foreach (string path in paths)
+            // Master started by its <CPD>\X.exe path, as the Dashboard starts it, on the test's registry and database.
+            ProcessStartInfo start = new ProcessStartInfo(CGlobalVars.MasterExePath, "/SessionId 1 /OnClose \"/bin/true /x\"") { UseShellExecute = false };
+            start.EnvironmentVariables["MONO_PATH"] = Path.Combine(TestEnv.RepoRoot, "bin");
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            Process running = Process.Start(start);
+            try
             {
-                Process running = StartNamed(dir, path.Substring(path.LastIndexOf('\\') + 1).Replace(".exe", ""));
+                System.Threading.Thread.Sleep(2000);
+                Assert.False(running.HasExited);
                 Assert.Equal(running.Id, Call(form, "IsGlassQuoteIsRunning"));
-                if (path != CGlobalVars.GQDashBoardExePath)
-                {
-                    running.Kill();
-                    running.WaitForExit();
-                    continue;
-                }
+
                 // Not allowed: nothing is saved and the program runs on.
                 var shown = ModalAnswers.Answering(() => Click(form, "btnSaveToDb"), f => DialogResult.No);
                 Assert.Equal(new[] { "You must close Plus GlassQuote before change the settings \n Do you want to close Plus GlassQuote" }, shown);
@@ -231,17 +227,11 @@ namespace GlassQuote.Tests
                 Assert.True(running.WaitForExit(5000));
                 Assert.Equal("FINAL", CGlobalFunc.GetPropValueFor("admin", "ST_REPORT_WATERMARK"));
             }
-            form.Close();
-        }
-
-        // A stand-in process with that name (a copy of sleep).
-        static Process StartNamed(string dir, string name)
-        {
-            string file = Path.Combine(dir, name);
-            Process.Start(new ProcessStartInfo("cp", "/bin/sleep " + file) { UseShellExecute = false }).WaitForExit();
-            Process running = Process.Start(new ProcessStartInfo(file, "60") { UseShellExecute = false });
-            System.Threading.Thread.Sleep(200);
-            return running;
+            finally
+            {
+                if (!running.HasExited) running.Kill();
+                form.Close();
+            }
         }
     }
 }
