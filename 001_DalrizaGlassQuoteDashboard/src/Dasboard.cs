@@ -121,7 +121,7 @@ namespace Dalriza.GlassQuote.Dashboard
 
         private void InitializeComponent()
         {
-            this.Text = "PLUS Glass Quote";
+            this.Text = "Dashboard";
             this.ClientSize = new Size(420, 300);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

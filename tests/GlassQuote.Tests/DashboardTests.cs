@@ -159,6 +159,7 @@ namespace GlassQuote.Tests
             Field<Button>(dash, "btnAbout").PerformClick();
             Form about = Application.OpenForms.OfType<AboutGQForm>().Single();
             Assert.True(about.Visible);
+            Assert.Equal("Dashboard", dash.Text);   // titled by the module its About box names
             about.Close();
             Assert.False(dash.IsDisposed);
 
