@@ -49,7 +49,7 @@ namespace GQUserSettings
                 fileName = dlg.FileName;
             }
 
-            bool bRet = ExportToXmlFile();
+            bool bRet = ExportToXmlFile(fileName);
             if (bRet == true)
             {
                 MessageBox.Show("File is successfully exported to " + fileName);
@@ -199,7 +199,7 @@ namespace GQUserSettings
             }
         }
 
-        public bool ExportToXmlFile()
+        public bool ExportToXmlFile(string FileName)
         {
             DialogResult dres = MessageBox.Show("If you want to change some Application Setting,email the XML file generated to support@vendor.example with required changes.\nDo you really want to export it.", "", MessageBoxButtons.YesNo);
             if (dres == DialogResult.No)
@@ -208,8 +208,6 @@ namespace GQUserSettings
             }
             string AppPath = CGlobalVars.GQUserSettingExePath;
 
-            string StartFolderArg = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string FileName = StartFolderArg + "\\GqUserSetting.xml";
             try
             {
                 FileStream FStreamObject = new FileStream(FileName, FileMode.Create, FileAccess.Write);
@@ -533,6 +531,11 @@ namespace GQUserSettings
                 // Mono reads the name on demand, which fails for a process that has just exited.
                 String name = "";
                 try { name = prs.ProcessName; } catch (InvalidOperationException) { }
+                // Under Mono each program's process is "mono" (or "mono-sgen"): the program is its argument ending in ".exe".
+                if (name.StartsWith("mono"))
+                {
+                    try { name = Path.GetFileNameWithoutExtension(File.ReadAllText("/proc/" + prs.Id + "/cmdline").Split('\0').First(a => a.EndsWith(".exe")).Replace('\\', '/')); } catch (Exception) { }
+                }
 
                 if (paths.Contains(name))
                 {
