@@ -204,13 +204,17 @@ namespace Dalriza.GlassQuote.EditCustomer
         {
 
             // A fresh CChoiceListDb is used so that cities just added are read again, not served
-            // from m_ChoiceListDb. The previous city selection is not set again here.
+            // from m_ChoiceListDb. The customer's city is selected again after the reload.
             CChoiceListDb choiceListDb = new CChoiceListDb();
             choiceListDb.Init();
             List<CChoiceItem> clList = choiceListDb.GetChoiceList("CITY").GetChoiceItem();
             cityComboBox.DataSource = clList;
             cityComboBox.DisplayMember = "DispValue";
             cityComboBox.ValueMember = "DbValue";
+            if (m_CustRow.City != null)
+            {
+                cityComboBox.SelectedValue = m_CustRow.City.Trim();
+            }
         }
 
         /// <summary>

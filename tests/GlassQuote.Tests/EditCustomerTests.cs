@@ -206,22 +206,39 @@ namespace GlassQuote.Tests
             Assert.Equal("Acme Glass Traders", Db("SELECT CustomerName FROM Ma_Customer WHERE CustomerCode = 'CUST1'"));
         }
 
-        [Fact]
-        public void CitiesAreAddedThroughEditCityChoicesForm()
+        // Adds the city through the "..." button's EditCityChoicesForm, then closes that form.
+        List<string> AddCity(EditCustForm form, string city)
         {
-            EditCustForm form = OpenCustomer();
-            List<string> shown = Answer(() => Call(form, "btnAddEditCities_Click", null, EventArgs.Empty), dlg =>
+            return Answer(() => Call(form, "btnAddEditCities_Click", null, EventArgs.Empty), dlg =>
             {
                 if (dlg.GetType().Name != "EditCityChoicesForm") return DialogResult.None;
-                Field<TextBox>(dlg, "txtCity").Text = "Nashik";
+                Field<TextBox>(dlg, "txtCity").Text = city;
                 Nested(() => Field<Button>(dlg, "btnAdd").PerformClick());
                 Field<Button>(dlg, "btnClose").PerformClick();
                 return dlg.DialogResult;
             });
+        }
+
+        [Fact]
+        public void CitiesAreAddedThroughEditCityChoicesForm()
+        {
+            EditCustForm form = OpenCustomer();
+            List<string> shown = AddCity(form, "Nashik");
             Assert.Equal(new[] { "EditCityChoicesForm" }, shown);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Ma_Choices WHERE ChoiceCode = 'CITY' AND DbValue = 'Nashik'"));
             List<CChoiceItem> cities = (List<CChoiceItem>)Field<ComboBox>(form, "cityComboBox").DataSource;
             Assert.Contains("Nashik", cities.Select(c => c.DbValue));
+        }
+
+        [Fact]
+        public void AnAddedCityLeavesTheCustomersCity()
+        {
+            Db("UPDATE Ma_Customer SET City = 'Mumbai' WHERE CustomerCode = 'CUST1'");
+            EditCustForm form = OpenCustomer();
+            AddCity(form, "Nagpur");
+            Assert.Equal("Mumbai", Field<ComboBox>(form, "cityComboBox").SelectedValue);
+            Answer(() => form.Close(), dlg => DialogResult.Yes);
+            Assert.Equal("Mumbai", Db("SELECT City FROM Ma_Customer WHERE CustomerCode = 'CUST1'"));
         }
 
         [Fact]
