@@ -538,6 +538,23 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void AnAdjustmentIsEditedOnlyUpToTheReceipt()
+        {
+            ReceiveAmount form = OnAccountReceipt();
+            List<string> seen = new List<string>();
+            Answer(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
+            {
+                if (!(adj is CAdjustReceipt)) return DialogResult.None;
+                Nested(() => Call(adj, "button1_Click", null, EventArgs.Empty), Adjust("1500", seen));
+                seen.Add(Field<TextBox>(adj, "textBoxAdhocAmt").Text);
+                Nested(() => Call(adj, "AdjustReceiptButtonEdit_ButtonClick", null, null), Adjust("3000", seen));
+                return DialogResult.OK;
+            });
+            Assert.Equal(new[] { "11500", "500", "11500", "Adhoc Amount is less than adjust amount" }, seen);
+            Assert.Equal(1500.0, Db("SELECT Amount FROM SD_ReceiptDetails WHERE PaymentId = 5"));
+        }
+
+        [Fact]
         public void TheAdjustDialogListsTheDetailAmountAsGetAmount()
         {
             ReceiveAmount form = OnAccountReceipt();

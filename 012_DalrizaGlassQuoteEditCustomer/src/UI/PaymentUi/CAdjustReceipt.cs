@@ -95,6 +95,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                 RefreshBindingSource(m_PaymentId);
             }
             gridControlAdjAmount.RefreshDataSource();
+            textBoxAdhocAmt.Text = (GetReceiptAmount() - GetTotalAdjAmount()).ToString();
         }
 
         private double GetTotalAdjAmount()
@@ -146,10 +147,9 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
             string InvCode = FocusedRow["InvCode"].ToString();
             string ProjectCode = FocusedRow["ProjectCode"].ToString();
             double TotalInvAmt = GetTotalAdjAmount();
-            // The total from GetTotalAdjAmount is replaced here, so the edit dialog's limit is the
-            // unassigned amount passed in at construction plus this row's current amount. Example:
-            // 150 unassigned and 200 on this row give a limit of 350.
-            TotalInvAmt = m_AdhocAmount + OldAmount;
+            // The edit dialog's limit is the receipt amount less the other rows' amounts. Example:
+            // a receipt of 1000 with 200 on this row and 300 on another gives a limit of 700.
+            TotalInvAmt = GetReceiptAmount() - TotalInvAmt + OldAmount;
             AddAdjustReceipt objAddAdjustReceipt = new AddAdjustReceipt(true,InvCode, m_CustCode, OldAmount , m_PaymentId, TotalInvAmt);
             if (objAddAdjustReceipt.ShowDialog() == DialogResult.OK)
             {
@@ -172,6 +172,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                 RefreshBindingSource(m_PaymentId);
                 gridControlAdjAmount.RefreshDataSource();
                 gridViewAdjAmount.RefreshData();
+                textBoxAdhocAmt.Text = (GetReceiptAmount() - GetTotalAdjAmount()).ToString();
             }
         }
 
