@@ -31,7 +31,6 @@ namespace GlassQuote.Tests
         readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
         readonly string m_Dir = Path.Combine(TestEnv.Root, "editcust-" + Guid.NewGuid().ToString("N"));
         readonly List<Form> m_Forms = new List<Form>();
-        readonly List<Form> m_Dialogs = new List<Form>();
 
         public EditCustomerTests()
         {
@@ -60,10 +59,7 @@ namespace GlassQuote.Tests
         public void Dispose()
         {
             foreach (Form form in m_Forms)
-                if (!form.IsDisposed) Answer(() => form.Close());
-            // Dialogs the code shows and never disposes; left to the finalizer, Mono's Form.Dispose
-            // fails there and stalls the runner.
-            foreach (Form dialog in m_Dialogs) dialog.Dispose();
+                if (!form.IsDisposed) Answering(() => form.Close());
             foreach (var saved in m_Saved)
                 typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
         }
@@ -99,7 +95,7 @@ namespace GlassQuote.Tests
         EditCustForm OpenCustomer(string custCode = "CUST1")
         {
             EditCustForm form = null;
-            Answer(() => form = new EditCustForm());
+            Answering(() => form = new EditCustForm());
             typeof(EditCustForm).GetField("m_UserSession", Private).SetValue(form, new CUserSession(1, CGlobalVars.DbConnStr));
             Prepare(form, custCode);
             return form;
@@ -128,16 +124,6 @@ namespace GlassQuote.Tests
             Assert.True(false, field + " " + value + " is not in the grid");
         }
 
-        // TestEnv.Answering, keeping the dialogs for Dispose.
-        List<string> Answer(Action act, Func<Form, DialogResult?> answer = null)
-        {
-            return TestEnv.Answering(act, dlg =>
-            {
-                m_Dialogs.Add(dlg);
-                return answer == null ? null : answer(dlg);
-            });
-        }
-
         /// <summary>
         /// Answer for a dialog opened from inside an answered dialog: the dialogs open before act
         /// (the callers') are left alone.
@@ -145,7 +131,7 @@ namespace GlassQuote.Tests
         List<string> Nested(Action act, Func<Form, DialogResult?> answer = null)
         {
             HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>().Where(f => f.Modal));
-            List<string> seen = Answer(act, dlg => before.Contains(dlg) ? DialogResult.None : (answer == null ? null : answer(dlg)));
+            List<string> seen = Answering(act, dlg => before.Contains(dlg) ? DialogResult.None : (answer == null ? null : answer(dlg)));
             foreach (Form form in before) seen.Remove(form.GetType().Name);
             return seen;
         }
@@ -189,7 +175,7 @@ namespace GlassQuote.Tests
             Field<TextBox>(form, "customerNameTextBox").Text = "Acme Glass Traders Pvt Ltd";
             Field<ComboBox>(form, "comCreditDays").SelectedValue = "60";
             form.ValidateChildren();
-            List<string> shown = Answer(() => form.Close(), dlg => DialogResult.Yes);
+            List<string> shown = Answering(() => form.Close(), dlg => DialogResult.Yes);
             Assert.Equal(new[] { "The customer details have changed. Do you want to save them?" }, shown);
             Assert.Equal("Acme Glass Traders Pvt Ltd", Db("SELECT CustomerName FROM Ma_Customer WHERE CustomerCode = 'CUST1'"));
             Assert.Equal("60", Db("SELECT CreditDays FROM Ma_Customer WHERE CustomerCode = 'CUST1'"));
@@ -202,14 +188,14 @@ namespace GlassQuote.Tests
             EditCustForm form = OpenCustomer();
             Field<TextBox>(form, "customerNameTextBox").Text = "Someone Else";
             form.ValidateChildren();
-            Assert.Single(Answer(() => form.Close(), dlg => DialogResult.No));
+            Assert.Single(Answering(() => form.Close(), dlg => DialogResult.No));
             Assert.Equal("Acme Glass Traders", Db("SELECT CustomerName FROM Ma_Customer WHERE CustomerCode = 'CUST1'"));
         }
 
         // Adds the city through the "..." button's EditCityChoicesForm, then closes that form.
         List<string> AddCity(EditCustForm form, string city)
         {
-            return Answer(() => Call(form, "btnAddEditCities_Click", null, EventArgs.Empty), dlg =>
+            return Answering(() => Call(form, "btnAddEditCities_Click", null, EventArgs.Empty), dlg =>
             {
                 if (dlg.GetType().Name != "EditCityChoicesForm") return DialogResult.None;
                 Field<TextBox>(dlg, "txtCity").Text = city;
@@ -237,7 +223,7 @@ namespace GlassQuote.Tests
             EditCustForm form = OpenCustomer();
             AddCity(form, "Nagpur");
             Assert.Equal("Mumbai", Field<ComboBox>(form, "cityComboBox").SelectedValue);
-            Answer(() => form.Close(), dlg => DialogResult.Yes);
+            Answering(() => form.Close(), dlg => DialogResult.Yes);
             Assert.Equal("Mumbai", Db("SELECT City FROM Ma_Customer WHERE CustomerCode = 'CUST1'"));
         }
 
@@ -312,7 +298,7 @@ namespace GlassQuote.Tests
             AddDependents("PI.2", 21);
             EditCustForm form = OpenCustomer();
             Focus(Field<GridView>(form, "gViewProject"), "ProjectCode", "PI.1");
-            List<string> shown = Answer(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes);
+            List<string> shown = Answering(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes);
             Assert.Equal(new[] { "Do you want to Delete PI.1" }, shown);
             Assert.All(RowsOf("PI.1", 11), n => Assert.Equal(0, n));
             Assert.All(RowsOf("PI.2", 21), n => Assert.Equal(1, n));
@@ -326,7 +312,7 @@ namespace GlassQuote.Tests
             Db("CREATE TRIGGER KeepActivity BEFORE DELETE ON Pr_Activity BEGIN SELECT RAISE(ABORT, 'Pr_Activity is kept'); END");
             EditCustForm form = OpenCustomer();
             Focus(Field<GridView>(form, "gViewProject"), "ProjectCode", "PI.1");
-            List<string> shown = Answer(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes);
+            List<string> shown = Answering(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes);
             Assert.Equal(2, shown.Count);
             Assert.Contains("Pr_Activity is kept", shown[1]);
             Assert.All(RowsOf("PI.1", 11), n => Assert.Equal(1, n));
@@ -337,7 +323,7 @@ namespace GlassQuote.Tests
         {
             EditCustForm form = OpenCustomer("TCUS121");
             Focus(Field<GridView>(form, "gViewProject"), "ProjectCode", "TPL.1");
-            List<string> shown = Answer(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes);
+            List<string> shown = Answering(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes);
             Assert.Equal(new[] { "Projects of the template customer cannot be deleted." }, shown);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Pr_Project WHERE ProjectCode = 'TPL.1'"));
 
@@ -345,7 +331,7 @@ namespace GlassQuote.Tests
             form = OpenCustomer();
             Focus(Field<GridView>(form, "gViewProject"), "ProjectCode", "PI.1");
             Assert.Equal(new[] { "You do not have sufficient rights for this operation." },
-                Answer(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes));
+                Answering(() => Call(form, "repositoryItemButtonDelPrj_ButtonClick", null, null), dlg => DialogResult.Yes));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Pr_Project WHERE ProjectCode = 'PI.1'"));
         }
 
@@ -370,7 +356,7 @@ namespace GlassQuote.Tests
         public void NoArgumentsShowCannotOpen()
         {
             MethodInfo main = Program.GetType("Dalriza.GlassQuote.EditCustomer.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            List<string> shown = Answer(() => main.Invoke(null, new object[] { new string[0] }));
+            List<string> shown = Answering(() => main.Invoke(null, new object[] { new string[0] }));
             Assert.Equal(new[] { "Cannot open" }, shown);
         }
 
@@ -378,7 +364,7 @@ namespace GlassQuote.Tests
         public void ANewReceiptIsStoredAgainstAnInvoiceAndItsReportStarted()
         {
             ReceiveAmount form = OpenPayments();
-            List<string> shown = Answer(() => Call(form, "buttonNewReceipt_Click", null, EventArgs.Empty), dlg =>
+            List<string> shown = Answering(() => Call(form, "buttonNewReceipt_Click", null, EventArgs.Empty), dlg =>
             {
                 Field<TextBox>(dlg, "textBoxInfo1").Text = "CHQ-77";
                 Field<TextBox>(dlg, "textBoxAmount").Text = "4000";
@@ -400,7 +386,7 @@ namespace GlassQuote.Tests
         {
             ReceiveAmount form = OpenPayments();
             List<string> inner = new List<string>();
-            Answer(() => Call(form, "buttonNewReceipt_Click", null, EventArgs.Empty), dlg =>
+            Answering(() => Call(form, "buttonNewReceipt_Click", null, EventArgs.Empty), dlg =>
             {
                 if (!(dlg is CNewReceipt)) return DialogResult.OK;
                 Field<TextBox>(dlg, "textBoxAmount").Text = "10001";
@@ -418,12 +404,12 @@ namespace GlassQuote.Tests
             Db("UPDATE Ma_Company SET CNSrNo = 7, CNDispCode = 3, DNSrNo = 5, DNDispCode = 2 WHERE CompanyId = 1");
             Db("UPDATE Sy_PropDef SET PropDefVal = '$CC/D$N' WHERE PropCode = 'ST_PARSE_STR_DN'");
             ReceiveAmount form = OpenPayments();
-            Answer(() => Call(form, "buttonCreditNote_Click", null, EventArgs.Empty), dlg => FillNote(dlg, "1.INV.1", "700", "Breakage"));
+            Answering(() => Call(form, "buttonCreditNote_Click", null, EventArgs.Empty), dlg => FillNote(dlg, "1.INV.1", "700", "Breakage"));
             Assert.Equal(new[] { "/SessionId", "1", "/What", "CREDITNOTE", "/WhatData", "PI.1", "/OutputType", "pdf", "/OutputFile", "CN.1.CN.7",
                 "/Param1", "CUST1", "/Param2", "1.CN.7" }, StartedWith("m_ReportExePath"));
-            Answer(() => Call(form, "buttonWriteOff_Click", null, EventArgs.Empty), dlg => FillNote(dlg, "1.INV.1", "50", "Rounding"));
+            Answering(() => Call(form, "buttonWriteOff_Click", null, EventArgs.Empty), dlg => FillNote(dlg, "1.INV.1", "50", "Rounding"));
             Assert.Null(StartedWith("m_ReportExePath"));
-            Answer(() => Call(form, "buttonDebitNote_Click", null, EventArgs.Empty), dlg => FillNote(dlg, "1.INV.1", "1500", "Extra glass"));
+            Answering(() => Call(form, "buttonDebitNote_Click", null, EventArgs.Empty), dlg => FillNote(dlg, "1.INV.1", "1500", "Extra glass"));
             Assert.Equal(new[] { "/SessionId", "1", "/What", "DEBITNOTE", "/WhatData", "PI.1", "/OutputType", "pdf", "/OutputFile", "DN.1.DN.5",
                 "/Param1", "CUST1", "/Param2", "1.DN.5" }, StartedWith("m_ReportExePath"));
 
@@ -441,7 +427,7 @@ namespace GlassQuote.Tests
         public void ANoteNeedsAnInvoiceAndAnAmount()
         {
             ReceiveAmount form = OpenPayments();
-            List<string> shown = Answer(() => Call(form, "buttonDebitNote_Click", null, EventArgs.Empty), dlg =>
+            List<string> shown = Answering(() => Call(form, "buttonDebitNote_Click", null, EventArgs.Empty), dlg =>
             {
                 if (!(dlg is CDebitNote)) return DialogResult.OK;
                 List<string> inner = Nested(() => FillNote(dlg, null, "100", ""));
@@ -452,6 +438,23 @@ namespace GlassQuote.Tests
             Assert.Equal(new[] { "CDebitNote" }, shown);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SD_NewInvoice"));
             Assert.Equal(1, Count("SELECT DNSrNo FROM Ma_Company WHERE CompanyId = 1"));
+        }
+
+        // Left undisposed, the dialog and its refusal box are finalized at exit, after the fonts:
+        // Mono lays the dialog out again there and the program ends with a fatal GDI+ exception.
+        [Fact]
+        public void ARefusedCreditNoteDialogIsDisposed()
+        {
+            ReceiveAmount form = OpenPayments();
+            Form note = null;
+            Answering(() => Call(form, "buttonCreditNote_Click", null, EventArgs.Empty), dlg =>
+            {
+                if (!(dlg is CCreditNote)) return DialogResult.OK;
+                note = dlg;
+                Assert.Equal(new[] { "Amount cannot be zero or lesser" }, Nested(() => FillNote(dlg, "1.INV.1", "", "")));
+                return DialogResult.Cancel;
+            });
+            Assert.True(note.IsDisposed);
         }
 
         [Fact]
@@ -465,7 +468,7 @@ namespace GlassQuote.Tests
             GridView invoices = Field<GridView>(form, "gridViewInvoice");
 
             Focus(invoices, "InvoiceCode", "1.CN.1");
-            Answer(() => Call(form, "ButtonEdit_ButtonClick", null, null), dlg =>
+            Answering(() => Call(form, "ButtonEdit_ButtonClick", null, null), dlg =>
             {
                 Assert.Equal("700", Field<TextBox>(dlg, "textBoxAmount").Text);
                 return FillNote(dlg, null, "900", "Breakage, two panes");
@@ -476,7 +479,7 @@ namespace GlassQuote.Tests
                 "/Param1", "CUST1", "/Param2", "1.CN.1" }, StartedWith("m_ReportExePath"));
 
             Focus(Field<GridView>(form, "gridViewInvoice"), "InvoiceCode", "1.DN.1");
-            Answer(() => Call(form, "ButtonEdit_ButtonClick", null, null), dlg =>
+            Answering(() => Call(form, "ButtonEdit_ButtonClick", null, null), dlg =>
             {
                 Assert.Equal("Extra glass", Field<TextBox>(dlg, "textBoxInfo").Text);
                 return FillNote(dlg, null, "1800", "Extra glass");
@@ -486,7 +489,7 @@ namespace GlassQuote.Tests
                 "/Param1", "CUST1", "/Param2", "1.DN.1" }, StartedWith("m_ReportExePath"));
 
             Focus(Field<GridView>(form, "gridViewInvoice"), "InvoiceCode", "1.INV.1");
-            Assert.Equal(new[] { "Edit not enabled for TAX" }, Answer(() => Call(form, "ButtonEdit_ButtonClick", null, null)));
+            Assert.Equal(new[] { "Edit not enabled for TAX" }, Answering(() => Call(form, "ButtonEdit_ButtonClick", null, null)));
         }
 
         // An on-account receipt of 2000 against the invoice of 10000 with a debit note of 1500 on it.
@@ -518,7 +521,7 @@ namespace GlassQuote.Tests
         {
             ReceiveAmount form = OnAccountReceipt();
             List<string> seen = new List<string>();
-            List<string> shown = Answer(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
+            List<string> shown = Answering(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
             {
                 if (!(adj is CAdjustReceipt)) return DialogResult.None;
                 Assert.Equal("2000", Field<TextBox>(adj, "textBoxAdhocAmt").Text);
@@ -542,7 +545,7 @@ namespace GlassQuote.Tests
         {
             ReceiveAmount form = OnAccountReceipt();
             List<string> seen = new List<string>();
-            Answer(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
+            Answering(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
             {
                 if (!(adj is CAdjustReceipt)) return DialogResult.None;
                 Nested(() => Call(adj, "button1_Click", null, EventArgs.Empty), Adjust("1500", seen));
@@ -559,7 +562,7 @@ namespace GlassQuote.Tests
         {
             ReceiveAmount form = OnAccountReceipt();
             Db("INSERT INTO SD_ReceiptDetails (ProjectCode, InvCode, PaymentId, Amount) VALUES ('PI.1', '1.INV.1', 5, 1200)");
-            Answer(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
+            Answering(() => Call(form, "repositoryItemButtonAdjust_Click", null, EventArgs.Empty), adj =>
             {
                 GridView view = Field<GridView>(adj, "gridViewAdjAmount");
                 Assert.Equal(new object[] { 1200.0 }, Column(view, "GetAmount"));
@@ -575,7 +578,7 @@ namespace GlassQuote.Tests
         {
             ReceiveAmount form = OnAccountReceipt();
             Db("INSERT INTO SD_ReceiptDetails (ProjectCode, InvCode, PaymentId, Amount) VALUES ('PI.1', '1.INV.1', 5, 1200)");
-            List<string> shown = Answer(() => Call(form, "btnDeletePayment_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
+            List<string> shown = Answering(() => Call(form, "btnDeletePayment_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
             Assert.Equal(new[] { "Do you really want to delete selected Payment -" }, shown);
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SD_Receipt"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SD_ReceiptDetails"));
@@ -588,12 +591,12 @@ namespace GlassQuote.Tests
             ReceiveAmount form = OnAccountReceipt();
             GridView invoices = Field<GridView>(form, "gridViewInvoice");
             Focus(invoices, "InvoiceCode", "1.INV.1");
-            Assert.Equal(new[] { "Not allowed to delete Invoice from here...." }, Answer(() => Call(form, "btnDeleteNote_Click", null, EventArgs.Empty)));
+            Assert.Equal(new[] { "Not allowed to delete Invoice from here...." }, Answering(() => Call(form, "btnDeleteNote_Click", null, EventArgs.Empty)));
             Focus(invoices, "InvoiceCode", "1.DN.1");
             Assert.Equal(new[] { "Do you really want to delete selected Note - 1.DN.1" },
-                Answer(() => Call(form, "btnDeleteNote_Click", null, EventArgs.Empty), dlg => DialogResult.No));
+                Answering(() => Call(form, "btnDeleteNote_Click", null, EventArgs.Empty), dlg => DialogResult.No));
             Assert.Equal(2, Count("SELECT COUNT(*) FROM SD_NewInvoice"));
-            Answer(() => Call(form, "btnDeleteNote_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
+            Answering(() => Call(form, "btnDeleteNote_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
             Assert.Equal(new object[] { "1.INV.1" }, Column(Field<GridView>(form, "gridViewInvoice"), "InvoiceCode"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SD_NewInvoice"));
         }

@@ -84,6 +84,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
             }
             // The grid is redrawn even when the dialog was cancelled.
             gridViewInvoice.RefreshData();
+            frmDb.Dispose();
         }
 
         private void buttonCreditNote_Click(object sender, EventArgs e)
@@ -95,6 +96,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                 RefreshDataSet();
             }
             gridViewInvoice.RefreshData();
+            frmCrNote.Dispose();
         }
 
         private void buttonWriteOff_Click(object sender, EventArgs e)
@@ -105,6 +107,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                 RefreshDataSet();
             }
             gridViewInvoice.RefreshData();
+            frmWriteOff.Dispose();
         }
 
         private void buttonNewReceipt_Click(object sender, EventArgs e)
@@ -119,6 +122,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                 sDReceiptTableAdapter.FillByCustCode(paymentDs.SD_Receipt, m_CustCode,Program.m_SelectedCompanyId);
                 gridControlPaymentRecieved.DataSource = paymentDs.SD_Receipt;
             }
+            newReceipt.Dispose();
         }
 
         private void repositoryItemButtonAdjust_Click(object sender, EventArgs e)
@@ -179,6 +183,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                     System.Diagnostics.Process.Start(CGlobalVars.ReportExePath, cmdParam);
                 }
                 gridViewInvoice.RefreshData();
+                frmCrNote.Dispose();
                 return;
             }
 
@@ -197,6 +202,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
 
                 }
                 gridViewInvoice.RefreshData();
+                frmDb.Dispose();
                 return;
             }
             
@@ -210,6 +216,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                     RefreshDataSet();
                 }
                 gridViewInvoice.RefreshData();
+                frmWriteOff.Dispose();
                 return;
             }
             // Any other type, including plain invoices, cannot be edited from this grid.
