@@ -595,7 +595,7 @@ namespace GlassQuote.Tests
             ReceiveAmount form = OpenPayments();
             GridView details = Field<GridView>(form, "gridViewreceiptDetail");
             Assert.Equal(new object[] { 1200.0 }, Column(details, "Amount"));
-            Answer(() => Call(form, "btnDeletePayment_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
+            Answering(() => Call(form, "btnDeletePayment_Click", null, EventArgs.Empty), dlg => DialogResult.Yes);
             Assert.Equal(new object[] { 800.0 }, Column(details, "Amount"));
         }
 
