@@ -1142,7 +1142,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.ColumnHeadersDefaultCellStyle.BackColor = a.HeaderPanel.BackColor;
                 if (!a.HeaderPanel.ForeColor.IsEmpty) g.ColumnHeadersDefaultCellStyle.ForeColor = a.HeaderPanel.ForeColor;
             }
-            if (ColumnPanelRowHeight > 0) g.ColumnHeadersHeight = ColumnPanelRowHeight;
+            // The header panel is at least the height its font needs (Mono draws no header text that does not fit).
+            if (ColumnPanelRowHeight > 0) g.ColumnHeadersHeight = Math.Max(ColumnPanelRowHeight, a.HeaderPanel.Font.Height + 9);
             if (IndicatorWidth > 0) g.RowHeadersWidth = Math.Max(IndicatorWidth, 4);
             if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;

@@ -385,14 +385,16 @@ namespace GlassQuote.Tests
 
             DataGridView grid = (DataGridView)Field<DevExpress.XtraGrid.GridControl>(form, "gCtrlSelCust").Controls[0];
             Assert.Equal(18.25f, grid.DefaultCellStyle.Font.SizeInPoints, 2);
-            // The customer's name is drawn in its cell: pixels there differ from the cell's background.
-            Rectangle cell = grid.GetCellDisplayRectangle(0, 0, false);
+            // The column's header and the customer's name are drawn in their cells: pixels there differ from the cell's background.
             using (Bitmap shot = new Bitmap(grid.Width, grid.Height))
             {
                 grid.DrawToBitmap(shot, new Rectangle(0, 0, grid.Width, grid.Height));
-                Color back = shot.GetPixel(cell.Right - 3, cell.Top + 3);
-                int drawn = Enumerable.Range(cell.Left + 2, cell.Width - 4).SelectMany(x => Enumerable.Range(cell.Top + 2, cell.Height - 4).Select(y => shot.GetPixel(x, y))).Count(c => c != back);
-                Assert.True(drawn > 50, drawn + " pixels of text in " + cell);
+                foreach (Rectangle cell in new[] { grid.GetCellDisplayRectangle(0, -1, false), grid.GetCellDisplayRectangle(0, 0, false) })
+                {
+                    Color back = shot.GetPixel(cell.Right - 3, cell.Top + 3);
+                    int drawn = Enumerable.Range(cell.Left + 2, cell.Width - 4).SelectMany(x => Enumerable.Range(cell.Top + 2, cell.Height - 4).Select(y => shot.GetPixel(x, y))).Count(c => c != back);
+                    Assert.True(drawn > 50, drawn + " pixels of text in " + cell);
+                }
             }
         }
 
