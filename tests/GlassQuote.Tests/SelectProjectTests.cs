@@ -165,6 +165,7 @@ namespace GlassQuote.Tests
             Call(form, "toolTipControllerDisplayProjects_GetActiveObjectInfo", null, tip);
             Assert.Equal("Project Code : C001.7, Project Strings : Tower B,,,,,", tip.Info.Text);
         }
+
         [Fact]
         public void ProjectListShowsTheCostsTheListFillAdds()
         {
