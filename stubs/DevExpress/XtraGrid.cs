@@ -1038,10 +1038,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnPositionChanged(object sender, EventArgs e) { CheckFocusChanged(); }
 
+        /// <summary>Raises FocusedRowChanged for a new focused row; not while Bind builds, whose end checks once the list is bound and sorted.</summary>
         private void CheckFocusChanged()
         {
             int focused = FocusedRowHandle;
-            if (focused == m_LastFocused) return;
+            if (m_Building || focused == m_LastFocused) return;
             int prev = m_LastFocused;
             m_LastFocused = focused;
             RaiseFocusedRowChanged(prev, focused);

@@ -363,6 +363,9 @@ namespace GlassQuote.Tests
         [Fact]
         public void ANewReceiptIsStoredAgainstAnInvoiceAndItsReportStarted()
         {
+            // An older receipt, listed first by the query but second in the view's newest-first sort.
+            Db("INSERT INTO SD_Receipt (PaymentId, CompanyId, CustCode, Amount, RecvDate, AdhocAmount) VALUES (5, 1, 'CUST1', 1200, ?, 0)", new DateTime(2024, 3, 9));
+            Db("INSERT INTO SD_ReceiptDetails (ProjectCode, InvCode, PaymentId, Amount) VALUES ('PI.1', '1.INV.1', 5, 1200)");
             ReceiveAmount form = OpenPayments();
             List<string> shown = Answering(() => Call(form, "buttonNewReceipt_Click", null, EventArgs.Empty), dlg =>
             {
@@ -378,7 +381,8 @@ namespace GlassQuote.Tests
             Assert.Equal(4000.0, Db("SELECT Amount FROM SD_ReceiptDetails WHERE PaymentId = ? AND InvCode = '1.INV.1' AND ProjectCode = 'PI.1'", id));
             Assert.Equal(new[] { "/SessionId", "1", "/What", "RECEIPT", "/WhatData", "NOPrj", "/OutputType", "pdf", "/OutputFile", "Receipt." + id,
                 "/Param1", id.ToString(), "/Param2", "4000" }, StartedWith("m_ReportExePath"));
-            Assert.Equal(new object[] { id }, Column(Field<GridView>(form, "gridViewPaymentReceipt"), "PaymentId"));
+            Assert.Equal(new object[] { id, 5 }, Column(Field<GridView>(form, "gridViewPaymentReceipt"), "PaymentId"));
+            Assert.Equal(new object[] { 4000.0 }, Column(Field<GridView>(form, "gridViewreceiptDetail"), "Amount"));
         }
 
         [Fact]
