@@ -1,7 +1,9 @@
 using System.Globalization;
 using System.Threading;
+using System.Windows.Forms;
 using Dalriza.NetLib.Utils;
 using Xunit;
+using static GlassQuote.Tests.TestEnv;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -67,6 +69,34 @@ namespace GlassQuote.Tests
         {
             Assert.IsType<CValMm>(CMeasureFactory.GetMeasure("Furlong", "12", "mm"));
             Assert.Equal(12d, CMeasureFactory.GetMeasure("Length", "12", "league").GetValBase());
+        }
+
+        [Fact]
+        public void TheUnitSettingsDialogsSystemIsTaken()
+        {
+            bool taken = false;
+            Answering(() => taken = CMeasureFactory.ChangePkgUnits(), dlg =>
+            {
+                Field<ComboBox>(dlg, "comUnitSetType").Text = "FPS";
+                Field<Button>(dlg, "btnOK").PerformClick();
+                return dlg.DialogResult;
+            });
+            Assert.True(taken);
+            Assert.Equal("FPS", CMeasureFactory.GetPkgUnits(true));
+            Assert.Equal("inch", CMeasureFactory.GetDispUnit("Length"));
+        }
+
+        [Fact]
+        public void TheConversionDialogPastesTheValueInTheDisplayUnit()
+        {
+            string pasted = null;
+            Answering(() => CMeasureFactory.PasteConvertedValue("Length", "40", true, out pasted), dlg =>
+            {
+                Field<ComboBox>(dlg, "unitComboBox").SelectedItem = "inchDecimal";
+                Field<Button>(dlg, "pasteValButton").PerformClick();
+                return dlg.DialogResult;
+            });
+            Assert.Equal("1016", pasted);
         }
 
         [Fact]
