@@ -49,7 +49,7 @@ namespace GlassQuote.Tests
     public class DashboardTests : IDisposable
     {
         static readonly string[] Started = { "m_SelCustExePath", "m_SelProjExePath", "m_MasterExePath", "m_ReportExePath", "m_GQUserSettingExePath", "m_Help", "m_QuickTut" };
-        readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
+        readonly Dictionary<string, object> m_Saved;
         readonly string m_Dir = Path.Combine(TestEnv.Root, "started");
 
         public DashboardTests()
@@ -57,26 +57,23 @@ namespace GlassQuote.Tests
             TestEnv.FreshDb();
             Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
             Directory.CreateDirectory(m_Dir);
-            foreach (string name in Started)
-            {
-                FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
-                m_Saved[name] = field.GetValue(null);
-                string script = Path.Combine(m_Dir, name.Substring(2));
-                Recorder(script);
-                field.SetValue(null, script);
-            }
+            m_Saved = RecordPrograms(Started, Script);
         }
 
         public void Dispose()
         {
-            foreach (var saved in m_Saved)
-                typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
+            RestorePrograms(m_Saved);
+        }
+
+        string Script(string name)
+        {
+            return Path.Combine(m_Dir, name.Substring(2));
         }
 
         // The arguments the started program got, one a line.
         string[] StartedWith(string name)
         {
-            return RecordedArgs(Path.Combine(m_Dir, name.Substring(2)));
+            return RecordedArgs(Script(name));
         }
 
         static Dasboard Open(List<string> shown, string[] args, params string[] passwords)

@@ -28,7 +28,7 @@ namespace GlassQuote.Tests
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string[] Started = { "m_ReportExePath", "m_EditProjExePath" };
         static readonly Assembly Program = typeof(EditCustForm).Assembly;
-        readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
+        readonly Dictionary<string, object> m_Saved;
         readonly string m_Dir = Path.Combine(TestEnv.Root, "editcust-" + Guid.NewGuid().ToString("N"));
         readonly List<Form> m_Forms = new List<Form>();
 
@@ -39,15 +39,8 @@ namespace GlassQuote.Tests
             object settings = Program.GetType("Dalriza.GlassQuote.EditCustomer.Properties.Settings").GetProperty("Default").GetValue(null);
             settings.GetType().GetProperty("PlusGqConnectionString").SetValue(settings, CGlobalVars.DbConnStr);
             Directory.CreateDirectory(m_Dir);
-            foreach (string name in Started.Concat(new[] { "m_Next" }))
-            {
-                string script = Script(name);
-                Recorder(script);
-                if (name == "m_Next") continue;
-                FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
-                m_Saved[name] = field.GetValue(null);
-                field.SetValue(null, script);
-            }
+            m_Saved = RecordPrograms(Started, Script);
+            Recorder(Script("m_Next"));
             Db("INSERT INTO Ma_Customer (CustomerCode, CustomerName, City, State, Country, Rating, CreditDays, CreditLimit, DiscountBand) " +
                 "VALUES ('CUST1', 'Acme Glass Traders', 'Pune', 'Maharashtra', 'India', 'B', '30', 50000, 'DiscBand2')");
             AddProject("PI.1", "Office partitions", new DateTime(2024, 3, 1));
@@ -60,8 +53,7 @@ namespace GlassQuote.Tests
         {
             foreach (Form form in m_Forms)
                 if (!form.IsDisposed) Answering(() => form.Close());
-            foreach (var saved in m_Saved)
-                typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
+            RestorePrograms(m_Saved);
         }
 
         string Script(string name)

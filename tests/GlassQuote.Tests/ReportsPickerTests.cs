@@ -28,7 +28,7 @@ namespace GlassQuote.Tests
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly DateTime From = new DateTime(2026, 11, 1), To = new DateTime(2026, 11, 30);
         readonly string m_Dir = Path.Combine(TestEnv.Root, "picker-" + Guid.NewGuid().ToString("N"));
-        readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
+        readonly Dictionary<string, object> m_Saved;
         ReportsForm m_Form;
 
         static readonly string[] Seed =
@@ -80,14 +80,8 @@ namespace GlassQuote.Tests
                 File.Delete(pdf);
             // What help, the tutorial and the /OnClose chain start: scripts that record their arguments.
             Directory.CreateDirectory(m_Dir);
-            foreach (string name in new[] { "m_Help", "m_ReportTut", "m_OnClose" })
-            {
-                Recorder(Script(name));
-                if (name == "m_OnClose") continue;
-                FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
-                m_Saved[name] = field.GetValue(null);
-                field.SetValue(null, Script(name));
-            }
+            m_Saved = RecordPrograms(new[] { "m_Help", "m_ReportTut" }, Script);
+            Recorder(Script("m_OnClose"));
             // The picker as Program.cs starts it; the test process has no /SessionId, so session 1 is given afterwards.
             TestEnv.Answering(() => m_Form = new ReportsForm());
             typeof(ReportsForm).GetField("m_UserSession", Private).SetValue(m_Form, new CUserSession(1, CGlobalVars.DbConnStr));
@@ -102,8 +96,7 @@ namespace GlassQuote.Tests
         public void Dispose()
         {
             if (!m_Form.IsDisposed) m_Form.Dispose();
-            foreach (var saved in m_Saved)
-                typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
+            RestorePrograms(m_Saved);
         }
 
         static Type ReportsType(string name)

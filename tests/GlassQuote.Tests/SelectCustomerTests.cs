@@ -26,7 +26,7 @@ namespace GlassQuote.Tests
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string[] Started = { "m_EditCustExePath", "m_SelCustTut", "m_Help" };
         static readonly string Year = DateTime.Now.ToString("yy");
-        readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
+        readonly Dictionary<string, object> m_Saved;
         readonly string m_Dir = Path.Combine(TestEnv.Root, "selcust-" + Guid.NewGuid().ToString("N"));
         readonly List<Form> m_Forms = new List<Form>();
 
@@ -35,23 +35,15 @@ namespace GlassQuote.Tests
             TestEnv.FreshDb();
             Dalriza.GlassQuote.GQLib.Properties.Settings.Default.PlusGqConnectionString = CGlobalVars.DbConnStr;
             Directory.CreateDirectory(m_Dir);
-            foreach (string name in Started.Concat(new[] { "m_Closed" }))
-            {
-                string script = Script(name);
-                Recorder(script);
-                if (name == "m_Closed") continue;
-                FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
-                m_Saved[name] = field.GetValue(null);
-                field.SetValue(null, script);
-            }
+            m_Saved = RecordPrograms(Started, Script);
+            Recorder(Script("m_Closed"));
         }
 
         public void Dispose()
         {
             foreach (Form form in m_Forms)
                 if (!form.IsDisposed) form.Close();
-            foreach (var saved in m_Saved)
-                typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
+            RestorePrograms(m_Saved);
         }
 
         string Script(string name)

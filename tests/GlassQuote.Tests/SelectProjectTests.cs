@@ -26,7 +26,7 @@ namespace GlassQuote.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string[] Started = { "m_EditProjExePath", "m_ReportExePath", "m_SelPrjTut", "m_Help" };
-        readonly Dictionary<string, object> m_Saved = new Dictionary<string, object>();
+        readonly Dictionary<string, object> m_Saved;
         readonly string m_Dir = Path.Combine(TestEnv.Root, "selprj-" + Guid.NewGuid().ToString("N"));
         readonly List<Form> m_Forms = new List<Form>();
 
@@ -60,23 +60,15 @@ namespace GlassQuote.Tests
             object settings = typeof(SelProjForm).Assembly.GetType("Dalriza.GlassQuote.SelectProject.Properties.Settings", true).GetProperty("Default").GetValue(null);
             settings.GetType().GetProperty("PlusGqConnectionString").SetValue(settings, CGlobalVars.DbConnStr);
             Directory.CreateDirectory(m_Dir);
-            foreach (string name in Started.Concat(new[] { "m_OnClose" }))
-            {
-                string script = Script(name);
-                Recorder(script);
-                if (name == "m_OnClose") continue;
-                FieldInfo field = typeof(CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
-                m_Saved[name] = field.GetValue(null);
-                field.SetValue(null, script);
-            }
+            m_Saved = RecordPrograms(Started, Script);
+            Recorder(Script("m_OnClose"));
         }
 
         public void Dispose()
         {
             foreach (Form form in m_Forms)
                 if (!form.IsDisposed) form.Dispose();
-            foreach (var saved in m_Saved)
-                typeof(CGlobalVars).GetField(saved.Key, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, saved.Value);
+            RestorePrograms(m_Saved);
         }
 
         // The script standing in for what CGlobalVars.<name> starts; its file name must not read as

@@ -97,6 +97,33 @@ namespace GlassQuote.Tests
             return args;
         }
 
+        /// <summary>
+        /// Points CGlobalVars' paths of the named programs (private static fields) at recorders,
+        /// script(name) each; returns the old paths for RestorePrograms.
+        /// </summary>
+        public static Dictionary<string, object> RecordPrograms(IEnumerable<string> names, Func<string, string> script)
+        {
+            Dictionary<string, object> saved = new Dictionary<string, object>();
+            foreach (string name in names)
+            {
+                FieldInfo field = ProgramPath(name);
+                saved[name] = field.GetValue(null);
+                field.SetValue(null, Recorder(script(name)));
+            }
+            return saved;
+        }
+
+        public static void RestorePrograms(Dictionary<string, object> saved)
+        {
+            foreach (var entry in saved)
+                ProgramPath(entry.Key).SetValue(null, entry.Value);
+        }
+
+        static FieldInfo ProgramPath(string name)
+        {
+            return typeof(Dalriza.GlassQuote.GQLib.CGlobalVars).GetField(name, BindingFlags.NonPublic | BindingFlags.Static);
+        }
+
         public static int Count(string sql, params object[] args)
         {
             return Convert.ToInt32(Db(sql, args));
