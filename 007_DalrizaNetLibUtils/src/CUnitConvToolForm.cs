@@ -254,9 +254,9 @@ namespace Dalriza.NetLib.Utils
             String pkgUnitVal = "";
             for (int i = 0; i < resultListView.Items.Count; i++)
             {
-                // Contains, not equality, so the first unit whose name includes PkgUnit is picked;
+                // Exact match, so the row of PkgUnit itself (the highlighted one) is picked;
                 // pkgUnitVal stays empty if none matches.
-                if (resultListView.Items[i].SubItems[2].Text.Contains(PkgUnit))
+                if (resultListView.Items[i].SubItems[2].Text == PkgUnit)
                 {
                     pkgUnitVal = resultListView.Items[i].SubItems[1].Text;
                     break;

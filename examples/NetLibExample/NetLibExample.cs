@@ -16,6 +16,7 @@ namespace Dalriza.NetLib.Example
         public NetLibExampleForm()
         {
             Text = "NetLib Example";
+            StartPosition = FormStartPosition.CenterScreen;
             m_Length.Tag = "Length";
             m_Length.SetBounds(10, 10, 150, 20);
             m_Length.EditValueChanged += (s, e) => m_Result.Text = "Parsed: " + m_Length.EditValue + " mm";

@@ -89,6 +89,7 @@ namespace GlassQuote.Tests
         [Fact]
         public void TheConversionDialogPastesTheValueInTheDisplayUnit()
         {
+            CMeasureFactory.InitPkgUnits("CUS@Length:m:2:1");
             string pasted = null;
             Answering(() => CMeasureFactory.PasteConvertedValue("Length", "40", true, out pasted), dlg =>
             {
@@ -96,7 +97,7 @@ namespace GlassQuote.Tests
                 Field<Button>(dlg, "pasteValButton").PerformClick();
                 return dlg.DialogResult;
             });
-            Assert.Equal("1016", pasted);
+            Assert.Equal("1.02", pasted);
         }
 
         [Fact]
