@@ -20,8 +20,9 @@ namespace Dalriza.GlassQuote.Reports
             Dalriza.GlassQuote.Reports.Data.ReportDs CustomerDetailDs = new Data.ReportDs();
             Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters.CustomerDetailTableAdapter CustomerDetailAdapter = new
                  Data.ReportDsTableAdapters.CustomerDetailTableAdapter();
-            // The filled DataSet is not assigned to the report here.
+            // The filled DataSet is assigned to the report here.
             CustomerDetailAdapter.Fill(CustomerDetailDs.CustomerDetail);
+            Report.DataSource = CustomerDetailDs;
             SetReportRichTextHeader(Report);
             return (true);
         }
