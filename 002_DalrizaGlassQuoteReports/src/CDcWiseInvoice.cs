@@ -21,8 +21,8 @@ namespace Dalriza.GlassQuote.Reports
 
         public override bool ValidateParams()
         {
-            // Only PRJCODE is checked here, yet INVCODE is also read when the data is loaded.
-            if (this.GetValueFor("PRJCODE") == "")
+            // INVCODE is checked as well, since the data is loaded by it.
+            if (this.GetValueFor("PRJCODE") == "" || this.GetValueFor("INVCODE") == "")
             {
                 return false;
             }

@@ -31,11 +31,11 @@ namespace Dalriza.GlassQuote.Reports
         }
 
         /// <summary>
-        /// Only the project code is required here. An empty invoice code still passes.
+        /// Both the project code and the invoice code are required here.
         /// </summary>
         public override bool ValidateParams()
         {
-            if (GetValueFor("PRJCODE").Equals(""))
+            if (GetValueFor("PRJCODE").Equals("") || GetValueFor("INVCODE").Equals(""))
             {
                 return false;
             }

@@ -31,7 +31,7 @@ namespace Dalriza.GlassQuote.Reports
 
         public override bool ValidateParams()
         {
-            if (this.GetValueFor("PRJCODE") == "")
+            if (this.GetValueFor("PRJCODE") == "" || this.GetValueFor("INVCODE") == "")
             {
                 return false;
             }
@@ -41,7 +41,6 @@ namespace Dalriza.GlassQuote.Reports
         public override bool SetDataSource(DevExpress.XtraReports.UI.XtraReport Report)
         {
             string prjCode = GetValueFor("PRJCODE");
-            // INVCODE is not checked by ValidateParams; an empty code reaches the lookups below.
             string InvCode = GetValueFor("INVCODE");
 
             Reports.Data.EditProjectDs DataSet = new Data.EditProjectDs();
