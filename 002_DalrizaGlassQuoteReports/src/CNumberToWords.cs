@@ -39,7 +39,7 @@ namespace Dalriza.GlassQuote.Reports
 
             // Two decimal places become paisa with rounding: 45.678 gives 0.678 * 100 = 67.8,
             // which rounds to 68, "sixty-eight Paisa".
-            int decPart = Convert.ToInt32(decVal * 100);
+            int decPart = Convert.ToInt32(decVal * 100) % 100;
 
 
             // A whole amount gives an empty string, so callers can append the result without
