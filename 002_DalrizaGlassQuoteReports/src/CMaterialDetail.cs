@@ -42,7 +42,6 @@ namespace Dalriza.GlassQuote.Reports
                 foreach (string catg in Category.Split(new string[1] { "," }, StringSplitOptions.RemoveEmptyEntries))
                     Adap.FillByCatgCode(RepDsTemp.Rp_MaterialDetails, catg);
             Report.DataSource = RepDsTemp;
-            Report.DataAdapter = Adap;
             this.SetReportRichTextHeader(Report);
             return true;
         }

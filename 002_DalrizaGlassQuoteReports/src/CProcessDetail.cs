@@ -81,9 +81,10 @@ namespace Dalriza.GlassQuote.Reports
             }
             
             Report.DataSource = RepDsTemp;
-            // The adapter is handed to the report together with the dataset, so the report keeps a
-            // reference to the adapter that filled it.
-            Report.DataAdapter = Adap;
+            // For ALL the adapter is handed to the report together with the dataset, so the report keeps a
+            // reference to the adapter that filled it. A category selection keeps the rows filled above.
+            Adap.ClearBeforeFill = true;
+            Report.DataAdapter = Category == "ALL" ? Adap : null;
             this.SetReportRichTextHeader(Report);
             return true;
         }

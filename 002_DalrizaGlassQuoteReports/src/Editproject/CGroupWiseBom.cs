@@ -50,7 +50,6 @@ namespace Dalriza.GlassQuote.Reports.Editproject
             foreach (string Group in GetValueFor("GROUPSTR").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 Adap.FillByPrjCodeAndGroup(Ds.Rp_MPJobSheetDetails, PrjCode, "%" + Group + "%");
             Report.DataSource = Ds;
-            Report.DataAdapter = Adap;
             SetReportRichTextHeader(Report);
             return true;
         }
