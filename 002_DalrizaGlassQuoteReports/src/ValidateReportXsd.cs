@@ -657,15 +657,14 @@ namespace Dalriza.GlassQuote.Reports
             {
                 Writer.WriteLine("ERR : FillByFromDateToDateInvDebit , SD_NewInvoice  ,  Report:ReportDs.xsd");
             }
-            // Closing the writer here means that any later check in the same process fails with
-            // ObjectDisposedException on its first logged error. This check therefore has to run
-            // last, or be followed only by checks that log nothing.
-            Writer.Close(); 
+            // Flushing the writer here writes out every error logged so far. The writer stays open,
+            // so later checks in the same process can still log.
+            Writer.Flush(); 
         }
         
         /// <summary>
-        /// Like ValidateSD_NewInvoiceXsd, this method closes the shared writer when it finishes, so
-        /// only one of the two can run with logging still working.
+        /// Like ValidateSD_NewInvoiceXsd, this method flushes the shared writer when it finishes, and
+        /// logging keeps working for any check that runs afterwards.
         /// </summary>
         public static void ValidateInvoiceDispCode()
         {
@@ -691,7 +690,7 @@ namespace Dalriza.GlassQuote.Reports
             {
                 Writer.WriteLine("ERR : Fillby , InvoiceDispCode  ,  Report:ReportDs.xsd");
             }
-            Writer.Close();
+            Writer.Flush();
         }
     }
 }
