@@ -7,6 +7,7 @@ namespace Dalriza.GlassQuote.GQLib
     public class CChoiceListDb
     {
         private List<CChoiceList> m_ChoiceList;
+        private HashSet<CChoiceList> m_InitedChoiceLists = new HashSet<CChoiceList>();
 
         private Data.PlusGqDataSetTableAdapters.Ma_ChoiceListTableAdapter m_ChoiceListTA;
         private Data.PlusGqDataSet.Ma_ChoiceListDataTable m_ChoiceListDT;
@@ -46,11 +47,12 @@ namespace Dalriza.GlassQuote.GQLib
         {
             foreach (CChoiceList cList in m_ChoiceList)
             {
-                // The first list with a matching code wins. Init runs on every lookup, not just
-                // the first, before the cached object is returned.
+                // The first list with a matching code wins. Init runs only on the first lookup
+                // of each list, before the cached object is returned.
                 if (cList.GetChoiceCode() == ChoiceCode)
                 {
-                    cList.Init();
+                    if (m_InitedChoiceLists.Add(cList))
+                        cList.Init();
                     return cList;
                 }
             }
