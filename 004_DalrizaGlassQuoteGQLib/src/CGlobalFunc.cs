@@ -272,7 +272,7 @@ namespace Dalriza.GlassQuote.GQLib
             // ODBC takes positional "?" markers, so the two parameters must be added in this
             // order; their names are ignored.
             string CheckColExistString = "SELECT COLUMNPROPERTY( OBJECT_ID(?),?,'Precision')";
-            string connString = "Driver={SQL Server};Server=SERVER;Database=PlusGq;UID=sa;PWD=YOUR_PASSWORD";
+            string connString = CGlobalVars.DbConnStr;
             OdbcConnection conn = new OdbcConnection(connString);
 
             OdbcCommand dbcmdCheckColExists = new OdbcCommand();
