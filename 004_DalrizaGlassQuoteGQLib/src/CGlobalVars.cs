@@ -320,7 +320,7 @@ namespace Dalriza.GlassQuote.GQLib
       FilePath = FilePath.Trim().ToUpper();
       if (FilePath.Contains(".MP4"))
       {
-        System.Diagnostics.Process.Start(GetMp4PlayerPath(), FilePath);
+        System.Diagnostics.Process.Start(GetMp4PlayerPath(), "\"" + FilePath + "\"");
       }
       else System.Diagnostics.Process.Start(FilePath);
     }
