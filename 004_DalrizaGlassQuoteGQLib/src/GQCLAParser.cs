@@ -260,7 +260,7 @@ namespace Dalriza.GlassQuote.GQLib
             }
             if (OutputFileStr.Length > 0)
             {
-                cmdInvoke += CmdSep + "/OutputFile " + OutputFileStr;
+                cmdInvoke += CmdSep + "/OutputFile \"" + OutputFileStr + "\"";
             }
             if (m_Param1Str != null && m_Param1Str.Length > 0)
             {
