@@ -46,9 +46,9 @@ namespace Dalriza.NetLib.Utils
                 nCriticalErrors = errorRecArr.Count;
             }
 
-            // The form is skipped only when there are counted records and success is false; it is
-            // shown when nothing is counted or when success is true.
-            if (((nCriticalErrors > 0) && (success == false)))
+            // The form is skipped only when nothing is counted and success is true; it is
+            // shown when there are counted records or when success is false.
+            if (((nCriticalErrors == 0) && (success == true)))
             {
                 return;
             }
