@@ -213,11 +213,12 @@ namespace Dalriza.NetLib.Utils
         /// <param name="Prec"></param>
         /// <returns></returns>
         private string CheckAndAddTrailingZeros(string DispVal, int Prec) {
-            if (!DispVal.Contains(".")) {
-                DispVal = DispVal + ".";
+            string Sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            if (!DispVal.Contains(Sep)) {
+                DispVal = DispVal + Sep;
             }
-            int IndxOfDot = DispVal.IndexOf(".");
-            string sDec = DispVal.Substring(IndxOfDot + 1);
+            int IndxOfDot = DispVal.IndexOf(Sep);
+            string sDec = DispVal.Substring(IndxOfDot + Sep.Length);
             if (sDec.Length == Prec) {
                 return DispVal;
             }
