@@ -75,9 +75,9 @@ namespace Dalriza.NetLib.Utils
         /// <returns>The folder path.</returns>
         public static string GetCommonDocumentsFolder()
         {
-            // A default StringBuilder has capacity 16, less than the MAX_PATH buffer the API
+            // The buffer is sized to MAX_PATH (260), the most the API
             // writes into. The HRESULT is ignored, so a failure returns whatever the buffer holds.
-            System.Text.StringBuilder path = new System.Text.StringBuilder();
+            System.Text.StringBuilder path = new System.Text.StringBuilder(260);
             SHGetFolderPath(IntPtr.Zero,
                           CSIDL_COMMON_DOCUMENTS | CSIDL_FLAG_CREATE,
                           IntPtr.Zero, 0, path);
