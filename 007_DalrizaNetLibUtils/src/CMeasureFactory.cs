@@ -209,6 +209,8 @@ namespace Dalriza.NetLib.Utils
                 ListOfUnitTypes = GetListOfUnitType();
             }
 
+            // The dialog applies a previewed system at once, so Cancel puts these settings back.
+            string PrevPkgUnits = GetPkgUnits(true);
             UnitSettingsForm FormMeasureSet = new UnitSettingsForm(ListOfUnitTypes,m_MeasureSystem);
             if (FormMeasureSet.ShowDialog() == DialogResult.OK)
             {
@@ -227,7 +229,10 @@ namespace Dalriza.NetLib.Utils
 
             }
             else
+            {
+                InitPkgUnits(PrevPkgUnits);
                 return false;
+            }
         }
 
         /// <summary>

@@ -8,11 +8,15 @@ namespace Dalriza.NetLib.Utils {
 	public partial class UnitSettingsForm : Form {
 		private List<CValUnit> m_ListOfUnitTypes = null;
 		private string m_MeasureSystem;
+		private List<object[]> m_SavedSettings = new List<object[]>();
 
 		public UnitSettingsForm(List<CValUnit> ListOfUnitTypes, string MeasureSystem) {
 			InitializeComponent();
 			m_ListOfUnitTypes = ListOfUnitTypes;
 			m_MeasureSystem = MeasureSystem;
+			foreach (CValUnit Unit in m_ListOfUnitTypes) {
+				m_SavedSettings.Add(new object[] { Unit.DispUnit(), Unit.DispPrec(), Unit.DispInReduceForm() });
+			}
 			comUnitSetType.DataSource = UnitSettingsType;
 			comUnitSetType.Text = m_MeasureSystem;
 		}
@@ -58,6 +62,13 @@ namespace Dalriza.NetLib.Utils {
 			this.Close();
 		}
 
+		private void RestoreSavedSettings() {
+			for (int i = 0; i < m_SavedSettings.Count; i++) {
+				System.Reflection.MethodInfo UnitSetMethod = m_ListOfUnitTypes[i].GetType().GetMethod("SetDispUnitPrecision");
+				UnitSetMethod.Invoke("", m_SavedSettings[i]);
+			}
+		}
+
 		private void comUnitSetType_SelectionChangeCommitted(object sender, EventArgs e) {
 			RefreshGridForSettingsType(comUnitSetType.Text);
 		}
@@ -82,7 +93,9 @@ namespace Dalriza.NetLib.Utils {
 					break;
 				case ("CUSTOM"):
 					dataGridUnitSet.Rows.Clear();
-					// CUSTOM keeps the current per-class settings and shows them for editing.
+					// CUSTOM puts back the per-class settings held when the form opened and shows
+					// them for editing.
+					RestoreSavedSettings();
 					AddRowsInGridFrmListOfUnitTypes();
 					dataGridUnitSet.ReadOnly = false;
 					break;
