@@ -525,8 +525,8 @@ namespace Dalriza.GlassQuote.SelectProject
             return true;
         }
         /// <summary>
-        /// Adds one entry per process row. Any exception is shown in a message box and the method
-        /// still returns true. A failure partway through can leave an ALLINVENTORYENTRIES.LIST
+        /// Adds one entry per process row. Any exception is shown in a message box, recorded as an
+        /// error, and the method returns false. A failure partway through can leave an ALLINVENTORYENTRIES.LIST
         /// element open, and the voucher is then closed at the wrong level.
         /// </summary>
         public bool WriteConsolidatedProcessDetails(string InvoiceCode)
@@ -592,6 +592,8 @@ namespace Dalriza.GlassQuote.SelectProject
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                m_ErrRep.AddError("Tally Process Details", ex.Message, InvoiceCode);
+                return false;
             }
             return true;
         }
