@@ -46,6 +46,12 @@ namespace Dalriza.GlassQuote.Reports
             SelectProject.Data.PlusGqDataSet newDsPlusGq = new SelectProject.Data.PlusGqDataSet();
             SelectProject.Data.PlusGqDataSetTableAdapters.Pr_ProjGroupTableAdapter newTabAdpPrjGrp = new SelectProject.Data.PlusGqDataSetTableAdapters.Pr_ProjGroupTableAdapter();
 
+            if( m_PrjCodeStr.Count == 0 )
+            {
+                m_IsSelBoolList = GetSelectedBoolList();
+                return;
+            }
+
             string qPrjCodeStr = "";
             foreach( string ss in m_PrjCodeStr )
             {
