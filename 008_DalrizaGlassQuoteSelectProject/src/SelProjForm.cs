@@ -236,6 +236,8 @@ namespace Dalriza.GlassQuote.SelectProject
 
 		private void gViewEditProj_DoubleClick(object sender, EventArgs e)
 		{
+			if (gViewEditProj.GetFocusedDataRow() == null)
+				return;
 			CallEditProjectExe(GetPrjCode());
 		}
 

@@ -95,6 +95,8 @@ namespace Dalriza.GlassQuote.EditCustomer
 
         private void gViewProject_DoubleClick(object sender, EventArgs e)
         {
+            if (gViewProject.GetFocusedDataRow() == null)
+                return;
             CallEditProjExe();
         }
 
