@@ -118,13 +118,12 @@ namespace Dalriza.GlassQuote.Master
                     parser.HasFieldsEnclosedInQuotes = true;
                     while (!parser.EndOfData)
                     {
+                        long RecordLineNo = parser.LineNumber;
                         string[] Field = parser.ReadFields();
                         // The first physical line is always skipped as a header, even if it is
                         // data; comment lines starting with ';' in the code column are also
-                        // skipped. LineNumber is the line after the record just read, so a
-                        // single-line first record gives 2, not 1, and this skip depends on that
-                        // counter.
-                        if ((1 != parser.LineNumber) &&
+                        // skipped. LineNumber is read before the record, so the first record gives 1.
+                        if ((1 != RecordLineNo) &&
                             !this.IsCommentLine(Field) &&
                             this.IsDataLine(Field,ErrRep))
                         {
