@@ -147,10 +147,10 @@ namespace Dalriza.GlassQuote.Master
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                ErrRep.AddError("MateCode", e.Message, CsvFilePath);
             }
              // The return value is the reporter's critical error count, not the number of rows
-             // read. A parse exception shows a message box but is not added to ErrRep, so it can
-             // still return 0.
+             // read. A parse exception is shown and added to ErrRep as well.
              return ErrRep.NoCriticalErr();
 
         }

@@ -111,10 +111,11 @@ namespace Dalriza.GlassQuote.Master {
                     TxtTFP.HasFieldsEnclosedInQuotes = true;
 
                     while (TxtTFP.EndOfData == false) {
+                        long RecordLineNo = TxtTFP.LineNumber;
                         fieldsInLine =  TxtTFP.ReadFields();
                         // The first physical line is treated as headings whether or not it starts
                         // with a semicolon.
-                        if (TxtTFP.LineNumber == 1) { continue; }  //Skip the Column headings
+                        if (RecordLineNo == 1) { continue; }  //Skip the Column headings
                         // A semicolon anywhere in the first field marks the line as a comment, so
                         // a process code containing ';' can never be imported.
                         if (IsCommentLine(fieldsInLine) == true) { continue; }
@@ -133,7 +134,7 @@ namespace Dalriza.GlassQuote.Master {
                     }
                 }
             }// - - - - - - - - - - - - - - - - - - - - - - - - - - - - 
-            catch (Exception ee) { MessageBox.Show(ee.Message); }
+            catch (Exception ee) { MessageBox.Show(ee.Message); ErrRep.AddError("ProcCode", ee.Message, CsvFilePath); }
 
             return (ErrRep.NoCriticalErr());
         }
@@ -320,8 +321,8 @@ namespace Dalriza.GlassQuote.Master {
         #region "Delete Process Codes in CSV :"
 
         /// <summary>
-        /// Every field of every data line, not only the first column, is passed on as a code to
-        /// delete, so each line must still have exactly five fields.
+        /// Only the first column of each data line is passed on as a code to delete, though each
+        /// line must still have exactly five fields.
         /// </summary>
         public int ReadProcCodesToDeleteFromCSVFile(string CsvFilePath, ref CErrorReporter ErrRep) {
             List<string> MateArr = new List<string>();
@@ -339,10 +340,7 @@ namespace Dalriza.GlassQuote.Master {
                         if (IsCommentLine(fieldsInLine) == true) { continue; }
                         if (IsDataLine(fieldsInLine, ErrRep) == false) { continue; }
                         
-                        for(int i=0;i<fieldsInLine.Length;i++)
-                        { 
-                            MateArr.Add(fieldsInLine[i]);
-                        }
+                        MateArr.Add(fieldsInLine[PROC_CODE_COL]);
                     }
                 }
             }// - - - - - - - - - - - - - - - - - - - - - - - - - - - - 

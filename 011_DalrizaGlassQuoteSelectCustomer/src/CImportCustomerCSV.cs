@@ -344,9 +344,10 @@ namespace Dalriza.GlassQuote.SelectCustomer
             }
             catch (Exception e)
             {
-                // A parse or I/O failure stops reading. Records read before the failure stay in
-                // CustArr, and the problem is shown to the user, not to ErrRep.
+                // A parse or I/O failure stops reading. The problem is shown to the user and
+                // added to ErrRep, so the records read before the failure are not imported.
                 MessageBox.Show(e.Message);
+                ErrRep.AddError("Custcode", e.Message, CsvFilePath);
             }
 
             // The caller gets the reporter's count. ValidateCsvCustData treats a result above 0 as
