@@ -131,6 +131,8 @@ namespace Dalriza.GlassQuote.Master
         private void btnNewChrgSzDetRow_Click(object sender, EventArgs e)
         {
             int cnt = plusGQChrgSizeDataSet.Ma_ChrgSzDetail.Rows.Count;
+            while (cnt > 0 && plusGQChrgSizeDataSet.Ma_ChrgSzDetail.Rows[cnt - 1].RowState == DataRowState.Deleted)
+                cnt--;
             PlusGQChrgSizeDataSet.Ma_ChrgSzDetailRow newRow = plusGQChrgSizeDataSet.Ma_ChrgSzDetail.NewMa_ChrgSzDetailRow();
             if (cnt > 0)
             {
@@ -172,9 +174,10 @@ namespace Dalriza.GlassQuote.Master
                     return;
                 else
                 {
-                    for (int i = 0; i < rows.Length; i++)
+                    Array.Sort(rows);
+                    for (int i = rows.Length - 1; i >= 0; i--)
                     {
-                        PlusGQChrgSizeDataSet.Ma_ChrgSzDetailRow dr = (PlusGQChrgSizeDataSet.Ma_ChrgSzDetailRow)gViewChrgDet.GetDataRow(i);
+                        PlusGQChrgSizeDataSet.Ma_ChrgSzDetailRow dr = (PlusGQChrgSizeDataSet.Ma_ChrgSzDetailRow)gViewChrgDet.GetDataRow(rows[i]);
                         if (dr == null)
                             return;
                         else
@@ -272,9 +275,9 @@ namespace Dalriza.GlassQuote.Master
                 // the value is stored in mm unit
                 CValUnit brincVal = new CValMm(e.Value.ToString(), m_convUnit);
 
-                // The row is fetched by ListSourceRowIndex, which assumes the grid's list source
-                // rows line up one to one with the rows of Ma_ChrgSzDetail.
-                DataRow currRow = plusGQChrgSizeDataSet.Ma_ChrgSzDetail.Rows[e.ListSourceRowIndex];
+                // The row is fetched through the view from ListSourceRowIndex, so deleted rows
+                // still held in Ma_ChrgSzDetail do not shift it.
+                DataRow currRow = cView.GetDataRow(cView.GetRowHandle(e.ListSourceRowIndex));
                 string colName = "FromLenMm";
                 if (e.Column.FieldName == "colToLen")
                     colName = "ToLenMm";

@@ -344,6 +344,28 @@ namespace DevExpress.XtraGrid.Views.Base
             return pd == null ? null : pd.GetValue(Source.List[listSourceRowIndex]);
         }
 
+        public int RowCount { get { return Source == null ? 0 : Source.Count; } }
+
+        internal bool IsValid(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+
+        internal object GetRowItem(int rowHandle) { return IsValid(rowHandle) ? Source[rowHandle] : null; }
+
+        /// <summary>The DataRow shown at that handle (the real typed row), or null.</summary>
+        public DataRow GetDataRow(int rowHandle)
+        {
+            object item = GetRowItem(rowHandle);
+            DataRowView drv = item as DataRowView;
+            return drv != null ? drv.Row : item as DataRow;
+        }
+
+        /// <summary>The handle of the shown row whose ListSourceIndex is given, or InvalidRowHandle.</summary>
+        public int GetRowHandle(int listSourceRowIndex)
+        {
+            for (int handle = 0; handle < RowCount; handle++)
+                if (ListSourceIndex(Source[handle]) == listSourceRowIndex) return handle;
+            return GridControl.InvalidRowHandle;
+        }
+
         internal PropertyDescriptor FindProperty(string fieldName)
         {
             if (Source == null || string.IsNullOrEmpty(fieldName)) return null;
@@ -626,21 +648,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- rows and cells ------------------------------------------------------------
 
-        public int RowCount { get { return Source == null ? 0 : Source.Count; } }
-
         public bool IsEmpty { get { return RowCount == 0; } }
-
-        private bool IsValid(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
-
-        private object GetRowItem(int rowHandle) { return IsValid(rowHandle) ? Source[rowHandle] : null; }
-
-        /// <summary>The DataRow shown at that handle (the real typed row), or null.</summary>
-        public DataRow GetDataRow(int rowHandle)
-        {
-            object item = GetRowItem(rowHandle);
-            DataRowView drv = item as DataRowView;
-            return drv != null ? drv.Row : item as DataRow;
-        }
 
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
