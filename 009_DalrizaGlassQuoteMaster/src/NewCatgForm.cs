@@ -286,8 +286,8 @@ namespace Dalriza.GlassQuote.Master
             }
 
             // SelectedValue is the VarName of the chosen Sy_Property row. It is null if no
-            // property row was loaded for this goods type and basis, and ToString then throws.
-            m_CostProp = comBoxCostProp.SelectedValue.ToString();
+            // property row was loaded for this goods type and basis, which gives an empty string.
+            m_CostProp = Convert.ToString(comBoxCostProp.SelectedValue);
             m_DefGroupsStr = txtBoxDefGroups.Text;
 
             // validate the return
@@ -466,6 +466,12 @@ namespace Dalriza.GlassQuote.Master
             if (m_DisplayCode.Length == 0)
             {
                 MessageBox.Show(Resources.MASTER_DISPLAY_TEXT_EMPTY);
+                return false;
+            }
+
+            if (m_CostProp.Length == 0)
+            {
+                MessageBox.Show("Select a cost property.");
                 return false;
             }
 
