@@ -40,9 +40,9 @@ namespace Dalriza.GlassQuote.Master
         private void NewProcForm_Load(object sender, EventArgs e)
         {
             m_ProcCode += "P";
-            // The category code must have at least four characters after trimming, or Substring
-            // throws. A category "GLASS" gives the prefix "PGLAS".
-            m_ProcCode += m_CatgCode.Substring(0,4);
+            // Up to the first four characters of the trimmed category code are used. A category
+            // "GLASS" gives the prefix "PGLAS".
+            m_ProcCode += m_CatgCode.Substring(0, Math.Min(4, m_CatgCode.Length));
             m_ProcCode = this.GetProcessCode(m_ProcCode);
             textBoxProcCode.Text = m_ProcCode;
             // Only Area, Length, Qty and Piece fill the unit list. Piece uses the Qty measure. Any
@@ -125,6 +125,11 @@ namespace Dalriza.GlassQuote.Master
                     else if (m_Rate == 0)
                     {
                         MessageBox.Show(Resources.MASTER_RATE_ZERO_INVALID);
+                        return false;
+                    }
+                    else if (IsProcessCodeAlreadyExist(m_ProcCode))
+                    {
+                        MessageBox.Show("Process Code already exist. Cannot be duplicate");
                         return false;
                     }
                 }
