@@ -46,10 +46,12 @@ namespace Dalriza.GlassQuote.Master.UI
         private bool ValidateSalesAccountCodes()
         {
             m_ErrRep.ClearAll();
-            // Every row is checked, including rows just added through the new-item row.
+            // Every remaining row is checked, including rows just added through the new-item row.
             for (int i = 0; i < plusGQMateCatgDataSet.Ma_SalesAccounts.Rows.Count; i++)
             {
                 DataRow dr = plusGQMateCatgDataSet.Ma_SalesAccounts.Rows[i];
+                if (dr.RowState == DataRowState.Deleted)
+                    continue;
                 string SalesAccountName = dr["SalesAccountName"].ToString();
                if (!CGlobalFunc.IsValidVar(SalesAccountName))
                 {
@@ -76,7 +78,8 @@ namespace Dalriza.GlassQuote.Master.UI
             string FileName = "";
             FileName = openFileDialog.FileName;
             
-            CompareGQAndTallyMateProcUnits(FileName);
+            if (!CompareGQAndTallyMateProcUnits(FileName))
+                return;
 
 
             // Any missing item or unit difference counts here and is shown instead of the success
