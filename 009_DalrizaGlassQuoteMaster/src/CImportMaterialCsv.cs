@@ -349,8 +349,8 @@ namespace Dalriza.GlassQuote.Master
 
         public string WriteDoubleQuotedString(string Str)
         {
-            // Wraps the value in double quotes as is. Example: ab becomes "ab".
-            return '"' + Str + '"';
+            // Wraps the value in double quotes and doubles any quote in it. Example: ab becomes "ab".
+            return '"' + Str.Replace("\"", "\"\"") + '"';
 
         }
 

@@ -275,7 +275,7 @@ namespace Dalriza.GlassQuote.Master {
             return true;
         }
         public string WriteDoubleQuotedString(string Str) {
-            return ('"' + Str + '"');
+            return ('"' + Str.Replace("\"", "\"\"") + '"');
         }
 
         #endregion

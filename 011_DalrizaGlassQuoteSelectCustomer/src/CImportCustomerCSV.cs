@@ -294,11 +294,12 @@ namespace Dalriza.GlassQuote.SelectCustomer
 
                     while (!parser.EndOfData)
                     {
+                        long RecordLineNo = parser.LineNumber;
                         string[] fields = parser.ReadFields();
                         // Check the record with IsCommentLine as well as the line number: the
                         // header that WriteCustData writes starts with ';', so IsCommentLine skips
                         // it in any case.
-                        if (1 == parser.LineNumber || IsCommentLine(fields))
+                        if (1 == RecordLineNo || IsCommentLine(fields))
                         {
                             continue;
                         }
@@ -574,7 +575,7 @@ namespace Dalriza.GlassQuote.SelectCustomer
             const char QUOTE = '"';
 
             // For example, ab becomes "ab", and an empty string becomes "".
-            return QUOTE + Str + QUOTE;
+            return QUOTE + Str.Replace(QUOTE.ToString(), new string(QUOTE, 2)) + QUOTE;
         }
 
 
