@@ -477,6 +477,7 @@ namespace Dalriza.GlassQuote.SelectCustomer {
                 return false;
             }
             reader.Close();
+            DbConn.Close();
 
             for (int i = 0; i < GroupIdAndCustCodeList.GetSize(); i++) {
                 NameValue CurrGrpIdCustCode = GroupIdAndCustCodeList.GetNameValue(i);
@@ -515,9 +516,9 @@ namespace Dalriza.GlassQuote.SelectCustomer {
                     } else {
                         // Delete any occurrance of CustCode and store it in new string in comma separated format.
                         string SearchWord = CustCode;
-                        // Only the first occurrence of the code's text in the comma list is
-                        // removed. The match is made as a plain substring on the original casing.
-                        string UpdatedCustCodeValues = CurrCustCodeRec.Remove(CurrCustCodeRec.IndexOf(SearchWord), SearchWord.Length);
+                        // Every list entry equal to the code, without regard to case, is
+                        // removed and the remaining entries are joined again with commas.
+                        string UpdatedCustCodeValues = string.Join(",", Array.FindAll(CustCodeValues, c => !c.ToUpper().Equals(SearchWord.ToUpper())));
                         myCmd.Parameters.Clear();
                         myCmd.Parameters.AddWithValue("@CustCode", UpdatedCustCodeValues);
                         myCmd.Parameters.AddWithValue("@GroupId", GroupId);
@@ -526,6 +527,7 @@ namespace Dalriza.GlassQuote.SelectCustomer {
                     }
                 }
             }
+            DbConn.Close();
             return true;
         }
 
