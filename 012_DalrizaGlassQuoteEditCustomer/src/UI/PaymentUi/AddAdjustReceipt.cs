@@ -75,9 +75,12 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
                     m_ProjectCode = lookUpEditInvCode.GetColumnValue("ProjectCode").ToString();
                     m_InvCode = lookUpEditInvCode.GetColumnValue("InvoiceCode").ToString();
                 }
-                // A non-numeric or empty entry leaves m_Amount at 0, which passes both checks
-                // below and writes the full total back as the ad-hoc amount.
-                Double.TryParse(textBoxAmount.Text, out m_Amount);
+                // A non-numeric or empty entry is rejected before either check below.
+                if (!Double.TryParse(textBoxAmount.Text, out m_Amount))
+                {
+                    MessageBox.Show("Enter a valid Amount");
+                    return;
+                }
                 if (m_Amount < 0.0)
                 {
                     MessageBox.Show("Amount  < 0 ");
