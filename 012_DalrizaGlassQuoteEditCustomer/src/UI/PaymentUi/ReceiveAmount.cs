@@ -115,12 +115,8 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
             CNewReceipt newReceipt = new CNewReceipt(m_CustCode, this.m_GQCmdLineArgs.SessionId);
             if (newReceipt.ShowDialog() == DialogResult.OK)
             {
-                PaymentDs paymentDs = new PaymentDs();
-                SD_ReceiptTableAdapter sDReceiptTableAdapter = new SD_ReceiptTableAdapter();
-                // Only the receipt grid is reloaded after a new receipt, and AdhocAmount is not
-                // filled from Amount here.
-                sDReceiptTableAdapter.FillByCustCode(paymentDs.SD_Receipt, m_CustCode,Program.m_SelectedCompanyId);
-                gridControlPaymentRecieved.DataSource = paymentDs.SD_Receipt;
+                // RefreshDataSet fills a null AdhocAmount from Amount, as the adjust dialog needs.
+                RefreshDataSet();
             }
             newReceipt.Dispose();
         }
@@ -134,8 +130,7 @@ namespace Dalriza.GlassQuote.EditCustomer.UI.PaymentUi
             object ob = recRow["AdhocAmount"];
             if (ob.ToString() != "")
             {
-                // amt stays 0 when AdhocAmount is empty, for example on a row loaded without the
-                // substitution done in RefreshDataSet.
+                // amt stays 0 when AdhocAmount is empty; RefreshDataSet fills it from Amount.
                 amt = Convert.ToDouble(recRow["AdhocAmount"]);
             }
             CAdjustReceipt adjIFrm = new CAdjustReceipt(m_CustCode, amt, recRow.PaymentId, recRow.PayInType);
