@@ -345,6 +345,15 @@ namespace GlassQuote.Tests
             Click(bands, "btnOK");
             Assert.Equal("TCUS121", Db("SELECT CustCode FROM Ma_ChrgSzGroup WHERE DisplayCode = 'Builders'"));
             Assert.Equal(2, Db("SELECT COUNT(*) FROM Ma_ChrgSzDetail WHERE ChrgSzGroupId = ?", group.Tag));
+
+            // With the last band deleted, a new band starts where the remaining one ends.
+            EditChrgSizeForm edit = Open(new EditChrgSizeForm(1, -1, "ALL"));
+            GridView view = Field<GridView>(edit, "gViewChrgDet");
+            view.FocusedRowHandle = 1;
+            Call(edit, "gViewChrgDet_KeyDown", view, new KeyEventArgs(Keys.Delete));
+            Click(edit, "btnNewChrgSzDetRow");
+            Click(edit, "btnOK");
+            Assert.Equal("0.0-500.0|500.0-0.0", Db("SELECT group_concat(FromLenMm || '-' || ToLenMm, '|') FROM Ma_ChrgSzDetail WHERE ChrgSzGroupId = 1"));
         }
 
         [Fact]
@@ -389,6 +398,12 @@ namespace GlassQuote.Tests
             Click(form, "btnOK");
             Assert.Equal("Sales_Glass|Sales - Glass", Db("SELECT SalesAccountName || '|' || TallyMappingName FROM Ma_SalesAccounts"));
             Assert.Equal("SalesAccount|Sales", Db("SELECT GqFieldName || '|' || TallyMappingName FROM Ma_TallyMappingVars"));
+
+            // A deleted account is left out of the check and removed.
+            TallySettings again = Open(new TallySettings());
+            Field<PlusGQMateCatgDataSet>(again, "plusGQMateCatgDataSet").Ma_SalesAccounts.Rows[0].Delete();
+            Click(again, "btnOK");
+            Assert.Equal(0, Db("SELECT COUNT(*) FROM Ma_SalesAccounts"));
         }
 
         [Fact]
@@ -424,6 +439,12 @@ namespace GlassQuote.Tests
             File.WriteAllLines(delete, new[] { ";codes to delete", "FLOAT5,FLOAT6" });
             Assert.Equal(new[] { "CErrLogDispForm" }, TestEnv.Answering(() => Call(master, "DeleteMaterials", delete)));
             Assert.Equal("FLOAT6", Db("SELECT MateCode FROM Ma_Material"));
+
+            // A plain header line, without ';', is skipped as well.
+            File.WriteAllLines(good, new[] { "MateCode,CatgCode,Thick,Brand,Manufacturer,ToolTipText,Rate,RateUOM,Shade,Model",
+                "FLOAT8,GLAS,8,Clear,Asahi India,8 mm clear,150,Sqm,," });
+            Assert.Empty(TestEnv.Answering(() => Call(master, "ImportMaterials", good)));
+            Assert.Equal(2, Db("SELECT COUNT(*) FROM Ma_Material"));
             master.Close();
         }
 
@@ -447,6 +468,11 @@ namespace GlassQuote.Tests
             File.WriteAllLines(delete, new[] { "\"PPOLI2\",\"POLI\",\"Bevel\",\"60\",\"m\"" });
             Assert.Empty(TestEnv.Answering(() => Call(master, "DeleteProcesses", delete)));
             Assert.Equal("PPOLI1", Db("SELECT ProcCode FROM Ma_ProcessSheet"));
+
+            // A plain header line, without ';', is skipped as well.
+            File.WriteAllLines(file, new[] { "ProcCode,CatgCode,ToolTipText,Rate,RateUOM", "PPOLI3,POLI,Mitre,70,m" });
+            Assert.Empty(TestEnv.Answering(() => Call(master, "ImportProcesses", file)));
+            Assert.Equal(2, Db("SELECT COUNT(*) FROM Ma_ProcessSheet"));
             master.Close();
         }
     }

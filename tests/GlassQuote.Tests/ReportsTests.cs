@@ -196,6 +196,10 @@ namespace GlassQuote.Tests
             Assert.Contains("Window pane  12mm clear toughened  7007  4 Nos  2500  0  9600", text);
             Assert.Contains("Window pane  Edge polish Edge polish  16 RMtr", text);
             Assert.EndsWith("Terms: payment due within the credit days agreed. Goods once delivered are not taken back.", text);
+
+            List<string> shown;
+            Assert.Null(Run("CInvoice", "PRJINV", "Inv", PrjReps("C001.1/Inv.pdf"), false, out shown, "PRJCODE", "C001.1", "INVCODE", ""));
+            Assert.Equal(new[] { "Internal Error : Invalid Value Name INVCODE", "Unable to instantiate Report due to error: Invalid Report Params" }, shown);
         }
 
         [Fact]

@@ -301,6 +301,12 @@ namespace GlassQuote.Tests
             Assert.Equal(3, lines.Length);
             Assert.StartsWith(";CustomerCode,CustomerName,", lines[0]);
             Assert.Equal("\"BETA." + Year + "\",\"Beta, Windows\",\"\",\"\",\"\",\"Pune\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\"", lines[1]);
+
+            // A quote in a value is doubled, so the file reads back.
+            AddCustomer("GAMMA." + Year, "Gamma \"Glass\"");
+            TestEnv.Answering(() => Field<Button>(form, "btnExportCustomerData").PerformClick());
+            Assert.Contains(File.ReadAllLines(Path.Combine(TestEnv.Spd, "OthReps", "CustomerData" + DateTime.Now.ToString("ddMMyy") + ".csv")),
+                l => l.StartsWith("\"GAMMA." + Year + "\",\"Gamma \"\"Glass\"\"\","));
         }
 
         [Fact]

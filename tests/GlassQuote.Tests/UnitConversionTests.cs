@@ -84,6 +84,19 @@ namespace GlassQuote.Tests
             Assert.True(taken);
             Assert.Equal("FPS", CMeasureFactory.GetPkgUnits(true));
             Assert.Equal("inch", CMeasureFactory.GetDispUnit("Length"));
+
+            // A system previewed and then cancelled leaves the settings as they were.
+            Answering(() => taken = CMeasureFactory.ChangePkgUnits(), dlg =>
+            {
+                ComboBox systems = Field<ComboBox>(dlg, "comUnitSetType");
+                systems.Text = "MKS";
+                Call(dlg, "comUnitSetType_SelectionChangeCommitted", systems, System.EventArgs.Empty);
+                Field<Button>(dlg, "btnCancel").PerformClick();
+                return dlg.DialogResult;
+            });
+            Assert.False(taken);
+            Assert.Equal("FPS", CMeasureFactory.GetPkgUnits(true));
+            Assert.Equal("inch", CMeasureFactory.GetDispUnit("Length"));
         }
 
         [Fact]
