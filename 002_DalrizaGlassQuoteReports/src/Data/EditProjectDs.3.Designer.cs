@@ -5,24 +5,24 @@ namespace Dalriza.GlassQuote.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dj != null)) {
-                    this.dj(this, new Rp_RQ_detailsRowChangeEvent(((Rp_RQ_detailsRow)(e.Row)), e.Action));
+                if ((this.Rp_RQ_detailsRowChangingEvent != null)) {
+                    this.Rp_RQ_detailsRowChangingEvent(this, new Rp_RQ_detailsRowChangeEvent(((Rp_RQ_detailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dm != null)) {
-                    this.dm(this, new Rp_RQ_detailsRowChangeEvent(((Rp_RQ_detailsRow)(e.Row)), e.Action));
+                if ((this.Rp_RQ_detailsRowDeletedEvent != null)) {
+                    this.Rp_RQ_detailsRowDeletedEvent(this, new Rp_RQ_detailsRowChangeEvent(((Rp_RQ_detailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dl != null)) {
-                    this.dl(this, new Rp_RQ_detailsRowChangeEvent(((Rp_RQ_detailsRow)(e.Row)), e.Action));
+                if ((this.Rp_RQ_detailsRowDeletingEvent != null)) {
+                    this.Rp_RQ_detailsRowDeletingEvent(this, new Rp_RQ_detailsRowChangeEvent(((Rp_RQ_detailsRow)(e.Row)), e.Action));
                 }
             }
             

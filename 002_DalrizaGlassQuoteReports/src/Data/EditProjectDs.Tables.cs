@@ -526,7 +526,7 @@ namespace Dalriza.GlassQuote.Reports.Data {
         }
 
         public partial class Rp_RQ_detailsDataTable {
-            private Rp_RQ_detailsRowChangeEventHandler dj, dl, dm;
+            private Rp_RQ_detailsRowChangeEventHandler Rp_RQ_detailsRowChangingEvent, Rp_RQ_detailsRowDeletingEvent, Rp_RQ_detailsRowDeletedEvent;
             public Rp_RQ_detailsDataTable() { this.TableName = "Rp_RQ_details"; }
             public global::System.Data.DataColumn MateToolTipTextColumn { get { return this.Columns["MateToolTipText"]; } }
             public global::System.Data.DataColumn ProcToolTipTextColumn { get { return this.Columns["ProcToolTipText"]; } }

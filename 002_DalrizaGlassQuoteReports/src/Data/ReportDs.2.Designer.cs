@@ -35,12 +35,12 @@ namespace Dalriza.GlassQuote.Reports.Data {
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ar = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.ar, value)));
+                    this.Rp_DebitNoteRowChangingEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.Rp_DebitNoteRowChangingEvent, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ar = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.ar, value)));
+                    this.Rp_DebitNoteRowChangingEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.Rp_DebitNoteRowChangingEvent, value)));
                 }
             }
 
@@ -48,12 +48,12 @@ namespace Dalriza.GlassQuote.Reports.Data {
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.at = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.at, value)));
+                    this.Rp_DebitNoteRowChangedEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.Rp_DebitNoteRowChangedEvent, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.at = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.at, value)));
+                    this.Rp_DebitNoteRowChangedEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.Rp_DebitNoteRowChangedEvent, value)));
                 }
             }
 
@@ -61,12 +61,12 @@ namespace Dalriza.GlassQuote.Reports.Data {
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.au = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.au, value)));
+                    this.Rp_DebitNoteRowDeletingEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.Rp_DebitNoteRowDeletingEvent, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.au = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.au, value)));
+                    this.Rp_DebitNoteRowDeletingEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.Rp_DebitNoteRowDeletingEvent, value)));
                 }
             }
 
@@ -74,12 +74,12 @@ namespace Dalriza.GlassQuote.Reports.Data {
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.av = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.av, value)));
+                    this.Rp_DebitNoteRowDeletedEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Combine(this.Rp_DebitNoteRowDeletedEvent, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.av = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.av, value)));
+                    this.Rp_DebitNoteRowDeletedEvent = ((Rp_DebitNoteRowChangeEventHandler)(System.Delegate.Remove(this.Rp_DebitNoteRowDeletedEvent, value)));
                 }
             }
 
@@ -244,32 +244,32 @@ namespace Dalriza.GlassQuote.Reports.Data {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.at != null)) {
-                    this.at(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
+                if ((this.Rp_DebitNoteRowChangedEvent != null)) {
+                    this.Rp_DebitNoteRowChangedEvent(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ar != null)) {
-                    this.ar(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
+                if ((this.Rp_DebitNoteRowChangingEvent != null)) {
+                    this.Rp_DebitNoteRowChangingEvent(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.av != null)) {
-                    this.av(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
+                if ((this.Rp_DebitNoteRowDeletedEvent != null)) {
+                    this.Rp_DebitNoteRowDeletedEvent(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.au != null)) {
-                    this.au(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
+                if ((this.Rp_DebitNoteRowDeletingEvent != null)) {
+                    this.Rp_DebitNoteRowDeletingEvent(this, new Rp_DebitNoteRowChangeEvent(((Rp_DebitNoteRow)(e.Row)), e.Action));
                 }
             }
 

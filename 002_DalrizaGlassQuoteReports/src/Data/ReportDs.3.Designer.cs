@@ -149,32 +149,32 @@ namespace Dalriza.GlassQuote.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bb != null)) {
-                    this.bb(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicPIDetailsRowChangedEvent != null)) {
+                    this.Rp_PeriodicPIDetailsRowChangedEvent(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ba != null)) {
-                    this.ba(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicPIDetailsRowChangingEvent != null)) {
+                    this.Rp_PeriodicPIDetailsRowChangingEvent(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bd != null)) {
-                    this.bd(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicPIDetailsRowDeletedEvent != null)) {
+                    this.Rp_PeriodicPIDetailsRowDeletedEvent(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bc != null)) {
-                    this.bc(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
+                if ((this.Rp_PeriodicPIDetailsRowDeletingEvent != null)) {
+                    this.Rp_PeriodicPIDetailsRowDeletingEvent(this, new Rp_PeriodicPIDetailsRowChangeEvent(((Rp_PeriodicPIDetailsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -491,7 +491,7 @@ namespace Dalriza.GlassQuote.Reports.Data {
 
         public partial class Rp_DebitNoteDataTable {
             private global::System.Data.DataColumn columnCustomerCode, columnCustomerName, columnAddress1, columnAddress2, columnAddress3, columnCity, columnState, columnCountry, columnZip, columnAgainstInvCode, columnProjectCode, columnInvoiceCode, columnPayInCurrency, columnMadeDate, columnInvAmount, columnInvType, columnInvStatus, columnInvDisplayCode, columnSpecialTerms, columnCompanyId;
-            private Rp_DebitNoteRowChangeEventHandler ar, at, au, av;
+            private Rp_DebitNoteRowChangeEventHandler Rp_DebitNoteRowChangingEvent, Rp_DebitNoteRowChangedEvent, Rp_DebitNoteRowDeletingEvent, Rp_DebitNoteRowDeletedEvent;
             public Rp_DebitNoteDataTable() { this.TableName = "Rp_DebitNote"; this.BeginInit(); this.InitClass(); this.EndInit(); }
             public global::System.Data.DataColumn CustomerCodeColumn { get { return this.columnCustomerCode; } }
             public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }

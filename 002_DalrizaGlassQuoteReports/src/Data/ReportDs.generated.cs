@@ -325,13 +325,13 @@ namespace Dalriza.GlassQuote.Reports.Data {
             /// Backing delegates for the four typed row events below: ba is changing, bb is
             /// changed, bc is deleting and bd is deleted.
             /// </summary>
-            private Rp_PeriodicPIDetailsRowChangeEventHandler ba;
+            private Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowChangingEvent;
             
-            private Rp_PeriodicPIDetailsRowChangeEventHandler bb;
+            private Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowChangedEvent;
             
-            private Rp_PeriodicPIDetailsRowChangeEventHandler bc;
+            private Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowDeletingEvent;
             
-            private Rp_PeriodicPIDetailsRowChangeEventHandler bd;
+            private Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowDeletedEvent;
             
             /// <summary>
             /// The table name is set before InitClass so the columns and constraints are created
@@ -687,44 +687,44 @@ namespace Dalriza.GlassQuote.Reports.Data {
                 // subscribe and unsubscribe calls do not lose handlers.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ba += value;
+                    this.Rp_PeriodicPIDetailsRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ba -= value;
+                    this.Rp_PeriodicPIDetailsRowChangingEvent -= value;
                 }
             }
             
             public event Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bb += value;
+                    this.Rp_PeriodicPIDetailsRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bb -= value;
+                    this.Rp_PeriodicPIDetailsRowChangedEvent -= value;
                 }
             }
             
             public event Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bc += value;
+                    this.Rp_PeriodicPIDetailsRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bc -= value;
+                    this.Rp_PeriodicPIDetailsRowDeletingEvent -= value;
                 }
             }
             
             public event Rp_PeriodicPIDetailsRowChangeEventHandler Rp_PeriodicPIDetailsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bd += value;
+                    this.Rp_PeriodicPIDetailsRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bd -= value;
+                    this.Rp_PeriodicPIDetailsRowDeletedEvent -= value;
                 }
             }
             

@@ -138,32 +138,32 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.k != null)) {
-                    this.k(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_AddlCostRowChangedEvent != null)) {
+                    this.Pr_AddlCostRowChangedEvent(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.j != null)) {
-                    this.j(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_AddlCostRowChangingEvent != null)) {
+                    this.Pr_AddlCostRowChangingEvent(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.m != null)) {
-                    this.m(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_AddlCostRowDeletedEvent != null)) {
+                    this.Pr_AddlCostRowDeletedEvent(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_AddlCostRowDeletingEvent != null)) {
+                    this.Pr_AddlCostRowDeletingEvent(this, new Pr_AddlCostRowChangeEvent(((Pr_AddlCostRow)(e.Row)), e.Action));
                 }
             }
             

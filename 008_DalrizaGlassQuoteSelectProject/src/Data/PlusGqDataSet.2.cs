@@ -252,9 +252,9 @@ namespace Dalriza.GlassQuote.SelectProject.Data
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.co != null)
+                if (this.Pr_InvCostLineItemRowChangedEvent != null)
                 {
-                    this.co(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
+                    this.Pr_InvCostLineItemRowChangedEvent(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
                 }
             }
 
@@ -266,9 +266,9 @@ namespace Dalriza.GlassQuote.SelectProject.Data
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.cn != null)
+                if (this.Pr_InvCostLineItemRowChangingEvent != null)
                 {
-                    this.cn(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
+                    this.Pr_InvCostLineItemRowChangingEvent(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
                 }
             }
 
@@ -280,9 +280,9 @@ namespace Dalriza.GlassQuote.SelectProject.Data
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.cq != null)
+                if (this.Pr_InvCostLineItemRowDeletedEvent != null)
                 {
-                    this.cq(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
+                    this.Pr_InvCostLineItemRowDeletedEvent(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
                 }
             }
 
@@ -294,9 +294,9 @@ namespace Dalriza.GlassQuote.SelectProject.Data
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.cp != null)
+                if (this.Pr_InvCostLineItemRowDeletingEvent != null)
                 {
-                    this.cp(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
+                    this.Pr_InvCostLineItemRowDeletingEvent(this, new PlusGqDataSet.Pr_InvCostLineItemRowChangeEvent((PlusGqDataSet.Pr_InvCostLineItemRow) e.Row, e.Action));
                 }
             }
 
@@ -429,10 +429,10 @@ namespace Dalriza.GlassQuote.SelectProject.Data
             private DataColumn columnSACode;
             private DataColumn columnGSTCode;
             private DataColumn columnCESSCode;
-            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler cr;
-            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler cs;
-            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler ct;
-            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler cu;
+            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler Pr_InvAddlCostRowChangingEvent;
+            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler Pr_InvAddlCostRowChangedEvent;
+            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler Pr_InvAddlCostRowDeletingEvent;
+            private PlusGqDataSet.Pr_InvAddlCostRowChangeEventHandler Pr_InvAddlCostRowDeletedEvent;
 
             [DebuggerNonUserCode]
             public Pr_InvAddlCostDataTable()
@@ -487,12 +487,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.cr += value;
+                    this.Pr_InvAddlCostRowChangingEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.cr -= value;
+                    this.Pr_InvAddlCostRowChangingEvent -= value;
                 }
             }
 
@@ -501,12 +501,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.cs += value;
+                    this.Pr_InvAddlCostRowChangedEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.cs -= value;
+                    this.Pr_InvAddlCostRowChangedEvent -= value;
                 }
             }
 
@@ -515,12 +515,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.ct += value;
+                    this.Pr_InvAddlCostRowDeletingEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.ct -= value;
+                    this.Pr_InvAddlCostRowDeletingEvent -= value;
                 }
             }
 
@@ -529,12 +529,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.cu += value;
+                    this.Pr_InvAddlCostRowDeletedEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.cu -= value;
+                    this.Pr_InvAddlCostRowDeletedEvent -= value;
                 }
             }
 

@@ -17,12 +17,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.z += value;
+                    this.Pr_CostLineItemRowChangingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.z -= value;
+                    this.Pr_CostLineItemRowChangingEvent -= value;
                 }
             }
             
@@ -30,12 +30,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aa += value;
+                    this.Pr_CostLineItemRowChangedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aa -= value;
+                    this.Pr_CostLineItemRowChangedEvent -= value;
                 }
             }
             
@@ -43,12 +43,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ab += value;
+                    this.Pr_CostLineItemRowDeletingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ab -= value;
+                    this.Pr_CostLineItemRowDeletingEvent -= value;
                 }
             }
             
@@ -56,12 +56,12 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ac += value;
+                    this.Pr_CostLineItemRowDeletedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ac -= value;
+                    this.Pr_CostLineItemRowDeletedEvent -= value;
                 }
             }
 
@@ -312,32 +312,32 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aa != null)) {
-                    this.aa(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
+                if ((this.Pr_CostLineItemRowChangedEvent != null)) {
+                    this.Pr_CostLineItemRowChangedEvent(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.z != null)) {
-                    this.z(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
+                if ((this.Pr_CostLineItemRowChangingEvent != null)) {
+                    this.Pr_CostLineItemRowChangingEvent(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
+                if ((this.Pr_CostLineItemRowDeletedEvent != null)) {
+                    this.Pr_CostLineItemRowDeletedEvent(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
+                if ((this.Pr_CostLineItemRowDeletingEvent != null)) {
+                    this.Pr_CostLineItemRowDeletingEvent(this, new Pr_CostLineItemRowChangeEvent(((Pr_CostLineItemRow)(e.Row)), e.Action));
                 }
             }
             

@@ -74,32 +74,32 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cs != null)) {
-                    this.cs(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_InvAddlCostRowChangedEvent != null)) {
+                    this.Pr_InvAddlCostRowChangedEvent(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.cr != null)) {
-                    this.cr(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_InvAddlCostRowChangingEvent != null)) {
+                    this.Pr_InvAddlCostRowChangingEvent(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cu != null)) {
-                    this.cu(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_InvAddlCostRowDeletedEvent != null)) {
+                    this.Pr_InvAddlCostRowDeletedEvent(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ct != null)) {
-                    this.ct(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
+                if ((this.Pr_InvAddlCostRowDeletingEvent != null)) {
+                    this.Pr_InvAddlCostRowDeletingEvent(this, new Pr_InvAddlCostRowChangeEvent(((Pr_InvAddlCostRow)(e.Row)), e.Action));
                 }
             }
 

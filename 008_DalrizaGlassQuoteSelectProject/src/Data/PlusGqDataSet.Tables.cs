@@ -200,7 +200,7 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             private global::System.Data.DataColumn columnGSTCode;
             private global::System.Data.DataColumn columnCESSCode;
 
-            private Pr_AddlCostRowChangeEventHandler j, k, l, m;
+            private Pr_AddlCostRowChangeEventHandler Pr_AddlCostRowChangingEvent, Pr_AddlCostRowChangedEvent, Pr_AddlCostRowDeletingEvent, Pr_AddlCostRowDeletedEvent;
 
             public Pr_AddlCostDataTable() {
                 this.TableName = "Pr_AddlCost";
@@ -315,7 +315,7 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             private global::System.Data.DataColumn columncItemName;
             private global::System.Data.DataColumn columncCodeDesc;
 
-            private Pr_CostLineItemRowChangeEventHandler z, aa, ab, ac;
+            private Pr_CostLineItemRowChangeEventHandler Pr_CostLineItemRowChangingEvent, Pr_CostLineItemRowChangedEvent, Pr_CostLineItemRowDeletingEvent, Pr_CostLineItemRowDeletedEvent;
 
             public Pr_CostLineItemDataTable() {
                 this.TableName = "Pr_CostLineItem";
@@ -436,7 +436,7 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             private global::System.Data.DataColumn columnExportToTally;
             private global::System.Data.DataColumn columnCustomerName;
 
-            private SD_NewInvoiceRowChangeEventHandler cb, cc, cd, ce;
+            private SD_NewInvoiceRowChangeEventHandler SD_NewInvoiceRowChangingEvent, SD_NewInvoiceRowChangedEvent, SD_NewInvoiceRowDeletingEvent, SD_NewInvoiceRowDeletedEvent;
 
             public SD_NewInvoiceDataTable() {
                 this.TableName = "SD_NewInvoice";
@@ -512,7 +512,7 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             private global::System.Data.DataColumn columncTAUuStr;
             private global::System.Data.DataColumn columnSalesAccount;
 
-            private Pr_InvCostLineItemRowChangeEventHandler cn, co, cp, cq;
+            private Pr_InvCostLineItemRowChangeEventHandler Pr_InvCostLineItemRowChangingEvent, Pr_InvCostLineItemRowChangedEvent, Pr_InvCostLineItemRowDeletingEvent, Pr_InvCostLineItemRowDeletedEvent;
 
             public Pr_InvCostLineItemDataTable() {
                 this.TableName = "Pr_InvCostLineItem";

@@ -210,8 +210,8 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cc != null)) {
-                    this.cc(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowChangedEvent != null)) {
+                    this.SD_NewInvoiceRowChangedEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             
@@ -220,16 +220,16 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
                 // Raised before the change is committed; any handler that throws here stops the
                 // change.
                 base.OnRowChanging(e);
-                if ((this.cb != null)) {
-                    this.cb(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowChangingEvent != null)) {
+                    this.SD_NewInvoiceRowChangingEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ce != null)) {
-                    this.ce(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowDeletedEvent != null)) {
+                    this.SD_NewInvoiceRowDeletedEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             
@@ -239,8 +239,8 @@ namespace Dalriza.GlassQuote.SelectProject.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cd != null)) {
-                    this.cd(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
+                if ((this.SD_NewInvoiceRowDeletingEvent != null)) {
+                    this.SD_NewInvoiceRowDeletingEvent(this, new SD_NewInvoiceRowChangeEvent(((SD_NewInvoiceRow)(e.Row)), e.Action));
                 }
             }
             

@@ -76,7 +76,7 @@ namespace Dalriza.GlassQuote.Master.Data {
                 columnDiscBand8, columnCheckSheetThkRange, columnDiscontinued, columnMinBillableQty, columnShade, columnModel,
                 columnHSNCode, columnGSTCode, columnCESSCode, columnSelect;
 
-            private Ma_MaterialRowChangeEventHandler x, y, z, aa;
+            private Ma_MaterialRowChangeEventHandler Ma_MaterialRowChangingEvent, Ma_MaterialRowChangedEvent, Ma_MaterialRowDeletingEvent, Ma_MaterialRowDeletedEvent;
 
             public Ma_MaterialDataTable() {
                 this.TableName = "Ma_Material";
@@ -86,8 +86,8 @@ namespace Dalriza.GlassQuote.Master.Data {
             }
 
             public event Ma_MaterialRowChangeEventHandler Ma_MaterialRowChanging {
-                add { this.x += value; }
-                remove { this.x -= value; }
+                add { this.Ma_MaterialRowChangingEvent += value; }
+                remove { this.Ma_MaterialRowChangingEvent -= value; }
             }
 
             public int Count { get { return this.Rows.Count; } }

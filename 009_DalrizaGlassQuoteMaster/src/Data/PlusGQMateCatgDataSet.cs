@@ -23,12 +23,12 @@ namespace Dalriza.GlassQuote.Master.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.y += value;
+                    this.Ma_MaterialRowChangedEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.y -= value;
+                    this.Ma_MaterialRowChangedEvent -= value;
                 }
             }
 
@@ -37,12 +37,12 @@ namespace Dalriza.GlassQuote.Master.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.z += value;
+                    this.Ma_MaterialRowDeletingEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.z -= value;
+                    this.Ma_MaterialRowDeletingEvent -= value;
                 }
             }
 
@@ -51,12 +51,12 @@ namespace Dalriza.GlassQuote.Master.Data
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.aa += value;
+                    this.Ma_MaterialRowDeletedEvent += value;
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.aa -= value;
+                    this.Ma_MaterialRowDeletedEvent -= value;
                 }
             }
 
@@ -266,9 +266,9 @@ namespace Dalriza.GlassQuote.Master.Data
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.y != null)
+                if (this.Ma_MaterialRowChangedEvent != null)
                 {
-                    this.y(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
+                    this.Ma_MaterialRowChangedEvent(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
                 }
             }
 
@@ -276,9 +276,9 @@ namespace Dalriza.GlassQuote.Master.Data
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.x != null)
+                if (this.Ma_MaterialRowChangingEvent != null)
                 {
-                    this.x(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
+                    this.Ma_MaterialRowChangingEvent(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
                 }
             }
 
@@ -286,9 +286,9 @@ namespace Dalriza.GlassQuote.Master.Data
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.aa != null)
+                if (this.Ma_MaterialRowDeletedEvent != null)
                 {
-                    this.aa(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
+                    this.Ma_MaterialRowDeletedEvent(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
                 }
             }
 
@@ -296,9 +296,9 @@ namespace Dalriza.GlassQuote.Master.Data
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.z != null)
+                if (this.Ma_MaterialRowDeletingEvent != null)
                 {
-                    this.z(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
+                    this.Ma_MaterialRowDeletingEvent(this, new Ma_MaterialRowChangeEvent((Ma_MaterialRow)e.Row, e.Action));
                 }
             }
 
