@@ -34,9 +34,6 @@ namespace Dalriza.GlassQuote.Reports
             string PrjCode; string InvCode;
             Dalriza.GlassQuote.Reports.Data.EditProjectDs Ds;
 
-            string os;
-            os = CGlobalFunc.GetDirFormDb("FL_REPX", "$SPD");
-
             PrjCode = this.GetValueFor("PRJCODE");
             InvCode = this.GetValueFor("INVCODE");
 

@@ -160,8 +160,8 @@ namespace Dalriza.GlassQuote.Reports
                  
                 // AreaSqM is in square metres and the base area unit is square millimetres, e.g.
                 // 1.5 SqM gives 1500000 SqMm.
-                double aa = System.Convert.ToDouble(drow["AreaSqM"]) * 1000000;
-                CValUnit cArea = NetLib.Utils.CMeasureFactory.GetMeasure("Area", aa.ToString(), "BASE"); // Area in SqMm
+                double AreaSqMm = System.Convert.ToDouble(drow["AreaSqM"]) * 1000000;
+                CValUnit cArea = NetLib.Utils.CMeasureFactory.GetMeasure("Area", AreaSqMm.ToString(), "BASE"); // Area in SqMm
 
                 drow["LengthStr"] = cLength.DispStr();
                 drow["WidthStr"] = cWidth.DispStr();

@@ -60,15 +60,15 @@ namespace Dalriza.GlassQuote.Reports
 
             string customerAddress = "";
             string deliveryAddress = "";
-            string a_d = "";
+            string InvoiceType = "";
             // The INV. prefix is removed for display, e.g. INV.TAX becomes TAX; the full type is
             // still passed to the header setup.
-            a_d = InvType.ToString().Replace("INV.", "");
+            InvoiceType = InvType.ToString().Replace("INV.", "");
 
             GetCustomerAddressAndDeliveryAddress(DataSet, ref customerAddress, ref deliveryAddress);
             ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)DataSet.Rp_InvoiceProjectCustDetail.Rows[0]).Address1 = customerAddress;
             ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)DataSet.Rp_InvoiceProjectCustDetail.Rows[0]).DeliveryAddLine1 = deliveryAddress;
-            ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)DataSet.Rp_InvoiceProjectCustDetail.Rows[0]).InvType = a_d;
+            ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)DataSet.Rp_InvoiceProjectCustDetail.Rows[0]).InvType = InvoiceType;
             ((EditProjectDs.Rp_InvoiceProjectCustDetailRow)DataSet.Rp_InvoiceProjectCustDetail.Rows[0]).InvDispCode = InvDispCode;
 
 

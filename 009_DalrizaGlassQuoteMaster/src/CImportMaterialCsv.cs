@@ -176,13 +176,13 @@ namespace Dalriza.GlassQuote.Master
 
         private bool IsDataLine(string[] DataLine, CErrorReporter ErrRep)
         {
-            const string mmm = "MateCode";
+            const string ErrModule = "MateCode";
             bool IsDataLine = true;
             // A row must have exactly NO_COLUMNS_CSV fields. A short row is reported and skipped
             // here instead of failing later on a field index.
             if (NO_COLUMNS_CSV != DataLine.Length)
             {
-                ErrRep.AddError(mmm, "Line data having " + DataLine.Length + " Fields", DataLine.Length.ToString());
+                ErrRep.AddError(ErrModule, "Line data having " + DataLine.Length + " Fields", DataLine.Length.ToString());
                 return (false);
             }
 
@@ -358,14 +358,14 @@ namespace Dalriza.GlassQuote.Master
         {
             for (int i = 0; i < MateArr.Count; ++i)
             {
-                const string mmm = "Material Data";
+                const string ErrModule = "Material Data";
                 if (string.IsNullOrEmpty(MateArr[i].MateCode))
                 {
-                    ErrRep.AddError(mmm, Resources.SEL_MATE_CODE_EMPTY, "Line Number :" + (i + 1));
+                    ErrRep.AddError(ErrModule, Resources.SEL_MATE_CODE_EMPTY, "Line Number :" + (i + 1));
                 }
                 if (string.IsNullOrEmpty(MateArr[i].MateCode))
                 {
-                    ErrRep.AddError(mmm, Resources.SEL_MATE_CODE_EMPTY, MateArr[i].MateCode);
+                    ErrRep.AddError(ErrModule, Resources.SEL_MATE_CODE_EMPTY, MateArr[i].MateCode);
                 }
             }
 

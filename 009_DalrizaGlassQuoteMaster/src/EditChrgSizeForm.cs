@@ -201,11 +201,11 @@ namespace Dalriza.GlassQuote.Master
         {
             if (e.Column.FieldName == "ChrgSzTypeCode")
             {
-                object chzs = gViewChrgDet.GetRowCellValue(e.RowHandle, "ChrgSzTypeCode");
+                object TypeCode = gViewChrgDet.GetRowCellValue(e.RowHandle, "ChrgSzTypeCode");
                 // The type code is looked up in Sy_ChrgSzType with single quotes doubled so the
                 // code can be used inside the Select filter. searchResult[0] assumes every code
                 // chosen in the grid exists in that table.
-                DataRow[] searchResult = plusGQChrgSizeDataSet.Sy_ChrgSzType.Select("ChrgSzTypeCode = '" + chzs.ToString().Replace("'", "''") + "'");
+                DataRow[] searchResult = plusGQChrgSizeDataSet.Sy_ChrgSzType.Select("ChrgSzTypeCode = '" + TypeCode.ToString().Replace("'", "''") + "'");
                 PlusGQChrgSizeDataSet.Sy_ChrgSzTypeRow cs = (PlusGQChrgSizeDataSet.Sy_ChrgSzTypeRow)searchResult[0];
                 // A type whose NoParam is 0 takes no value, so ChrgValue is forced to 0 whenever
                 // such a type is picked.
@@ -220,8 +220,8 @@ namespace Dalriza.GlassQuote.Master
         {
             if (e.Column.FieldName == "ChrgValue")
             {
-                object chzs = gViewChrgDet.GetRowCellValue(e.RowHandle, "ChrgSzTypeCode");
-                DataRow[] searchResult = plusGQChrgSizeDataSet.Sy_ChrgSzType.Select("ChrgSzTypeCode = '" + chzs.ToString().Replace("'", "''") + "'");
+                object TypeCode = gViewChrgDet.GetRowCellValue(e.RowHandle, "ChrgSzTypeCode");
+                DataRow[] searchResult = plusGQChrgSizeDataSet.Sy_ChrgSzType.Select("ChrgSzTypeCode = '" + TypeCode.ToString().Replace("'", "''") + "'");
                 PlusGQChrgSizeDataSet.Sy_ChrgSzTypeRow cs = (PlusGQChrgSizeDataSet.Sy_ChrgSzTypeRow)searchResult[0];
                 // The same NoParam rule as in CellValueChanged; here it swaps in a read-only
                 // editor so a value cannot be typed for a type that takes none.
@@ -273,7 +273,7 @@ namespace Dalriza.GlassQuote.Master
             else if (e.IsSetData)
             {
                 // the value is stored in mm unit
-                CValUnit brincVal = new CValMm(e.Value.ToString(), m_convUnit);
+                CValUnit LenVal = new CValMm(e.Value.ToString(), m_convUnit);
 
                 // The row is fetched through the view from ListSourceRowIndex, so deleted rows
                 // still held in Ma_ChrgSzDetail do not shift it.
@@ -282,7 +282,7 @@ namespace Dalriza.GlassQuote.Master
                 if (e.Column.FieldName == "colToLen")
                     colName = "ToLenMm";
 
-                currRow[colName] = brincVal.GetValBase();
+                currRow[colName] = LenVal.GetValBase();
             }
         }
 
