@@ -209,8 +209,6 @@ namespace Dalriza.NetLib.Utils
                 ListOfUnitTypes = GetListOfUnitType();
             }
 
-            // The dialog applies a previewed system at once, so Cancel puts these settings back.
-            string PrevPkgUnits = GetPkgUnits(true);
             UnitSettingsForm FormMeasureSet = new UnitSettingsForm(ListOfUnitTypes,m_MeasureSystem);
             if (FormMeasureSet.ShowDialog() == DialogResult.OK)
             {
@@ -229,10 +227,7 @@ namespace Dalriza.NetLib.Utils
 
             }
             else
-            {
-                InitPkgUnits(PrevPkgUnits);
                 return false;
-            }
         }
 
         /// <summary>

@@ -8,15 +8,13 @@ namespace Dalriza.NetLib.Utils {
 	public partial class UnitSettingsForm : Form {
 		private List<CValUnit> m_ListOfUnitTypes = null;
 		private string m_MeasureSystem;
-		private List<object[]> m_SavedSettings = new List<object[]>();
+		private string m_SavedPkgUnits;
 
 		public UnitSettingsForm(List<CValUnit> ListOfUnitTypes, string MeasureSystem) {
 			InitializeComponent();
 			m_ListOfUnitTypes = ListOfUnitTypes;
 			m_MeasureSystem = MeasureSystem;
-			foreach (CValUnit Unit in m_ListOfUnitTypes) {
-				m_SavedSettings.Add(new object[] { Unit.DispUnit(), Unit.DispPrec(), Unit.DispInReduceForm() });
-			}
+			m_SavedPkgUnits = CMeasureFactory.GetPkgUnits(true);
 			comUnitSetType.DataSource = UnitSettingsType;
 			comUnitSetType.Text = m_MeasureSystem;
 		}
@@ -62,11 +60,12 @@ namespace Dalriza.NetLib.Utils {
 			this.Close();
 		}
 
-		private void RestoreSavedSettings() {
-			for (int i = 0; i < m_SavedSettings.Count; i++) {
-				System.Reflection.MethodInfo UnitSetMethod = m_ListOfUnitTypes[i].GetType().GetMethod("SetDispUnitPrecision");
-				UnitSetMethod.Invoke("", m_SavedSettings[i]);
-			}
+		protected override void OnFormClosed(FormClosedEventArgs e) {
+			// A previewed system is applied at once, so Cancel or closing the window puts back the
+			// settings held when the form opened.
+			if (this.DialogResult != DialogResult.OK)
+				CMeasureFactory.InitPkgUnits(m_SavedPkgUnits);
+			base.OnFormClosed(e);
 		}
 
 		private void comUnitSetType_SelectionChangeCommitted(object sender, EventArgs e) {
@@ -95,7 +94,7 @@ namespace Dalriza.NetLib.Utils {
 					dataGridUnitSet.Rows.Clear();
 					// CUSTOM puts back the per-class settings held when the form opened and shows
 					// them for editing.
-					RestoreSavedSettings();
+					CMeasureFactory.InitPkgUnits(m_SavedPkgUnits);
 					AddRowsInGridFrmListOfUnitTypes();
 					dataGridUnitSet.ReadOnly = false;
 					break;
