@@ -309,15 +309,21 @@ namespace GlassQuote.Tests
             Assert.DoesNotContain("CASH", text);
         }
 
+        // A receipt of C001 recorded by a second company, which the reports of company 1 leave out.
+        const string OtherCompanysReceipt = "INSERT INTO SD_Receipt (PaymentId, CompanyId, CustCode, PayInCurrency, Amount, RecvDate, PayInType, Status, AdhocAmount) VALUES (?, 2, 'C001', 'INR', 70000, ?, 'CASH', 'RECEIVED', 0)";
+
         [Fact]
         public void OutstandingListsInvoicesAndPaymentsAndClearsItsScratchRows()
         {
+            TestEnv.Db(OtherCompanysReceipt, 3, "2026-11-26 00:00:00");
+            TestEnv.Db("INSERT INTO SD_ReceiptDetails (ProjectCode, InvCode, PaymentId, Amount) VALUES ('PI.1', 'INV1', 3, 70000)");
             Assert.Equal(new[] { "PeriodicSaleForm", "Form" }, Click("buttonOutstanding"));
             string text = PdfText("OutStanding.pdf");
             Assert.StartsWith("Demo Glass Works\nOUTSTANDING\nFrom 01-Nov-2026 to 30-Nov-2026", text);
             Assert.Contains("C001  INV1  INV.1  INV.Tax Invoice  21-Nov-2026  C001.1  1180000  0  1180000", text);
             Assert.Contains("C001  INV1  INV.1  PAYMENT  25-Nov-2026  C001.1  0  500000  -500000", text);
             Assert.Contains("C002  INV2  INV.2  INV.Tax Invoice  28-Nov-2026  C002.1  354000  0  354000", text);
+            Assert.DoesNotContain("70000", text);
             Assert.Equal(0L, Count("SELECT COUNT(*) FROM Rp_Outstanding"));
         }
 
@@ -333,10 +339,13 @@ namespace GlassQuote.Tests
         [Fact]
         public void SalesLedgerStartsFromTheOpeningBalance()
         {
+            TestEnv.Db(OtherCompanysReceipt, 3, "2026-11-26 00:00:00");
+            TestEnv.Db(OtherCompanysReceipt, 4, "2025-08-01 00:00:00");
             Assert.Equal(new[] { "PeriodicSaleForm", "Form" }, Click("btnSalesLedger", f => f is PeriodicSaleForm ? Dates(f, From, To, "C001") : null));
             string text = PdfText("SalesLedger.pdf");
             Assert.Contains("SALES LEDGER\nFrom 01-Nov-2026 to 30-Nov-2026", text);
             Assert.Contains("C001  01-Nov-2026  Opening Balance      50000  0\nC001  21-Nov-2026  Tax Invoice  INV.1  C001.1  1180000  0\nC001  25-Nov-2026  Receipt      0  500000", text);
+            Assert.DoesNotContain("70000", text);
             Assert.DoesNotContain("C002", text);
             Assert.Equal(0L, Count("SELECT COUNT(*) FROM Rp_Outstanding"));
         }

@@ -133,8 +133,7 @@ namespace Dalriza.GlassQuote.Reports.Report
         private void FillSumPayment(GlassQuote.Reports.Data.ReportDs DataSet, GlassQuote.Reports.Data.ReportDs.Rp_OutstandingDataTable AddRowsInTable)
         {
             GlassQuote.Reports.Data.ReportDsTableAdapters.SD_ReceiptTableAdapter PeriodicSaleTableAdapter = new Data.ReportDsTableAdapters.SD_ReceiptTableAdapter();
-            // Unlike the invoice queries, this one is not filtered by company.
-            PeriodicSaleTableAdapter.FillByFromdateToDate(DataSet.SD_Receipt, m_FromDate, m_ToDate);
+            PeriodicSaleTableAdapter.FillByFromdateToDateAndCompanyId(DataSet.SD_Receipt, m_FromDate, m_ToDate, m_CompanyId);
 
             foreach (GlassQuote.Reports.Data.ReportDs.SD_ReceiptRow ChqReceiptRow in DataSet.SD_Receipt)
             {

@@ -102,8 +102,7 @@ namespace Dalriza.GlassQuote.Reports.Report
         {
             Data.ReportDsTableAdapters.Rp_CollectionTableAdapter RpCollAdapter = new
                         Data.ReportDsTableAdapters.Rp_CollectionTableAdapter();
-            // Collections are filtered by date only, not by company.
-            RpCollAdapter.FillByFromDateToDate(DataSet.Rp_Collection, m_FromDate, m_ToDate);
+            RpCollAdapter.FillByFromDateToDateAndCompanyId(DataSet.Rp_Collection, m_FromDate, m_ToDate, m_CompanyId);
 
             foreach (Data.ReportDs.Rp_CollectionRow FrmRow in DataSet.Rp_Collection)
             {

@@ -62,6 +62,7 @@ namespace Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters
         const string Sql = "SELECT * FROM Rp_Collection";
         public int Fill(Tbl.Rp_CollectionDataTable T) { return FillBy(T, Sql); }
         public int FillByFromDateToDate(Tbl.Rp_CollectionDataTable T, DateTime FromDate, DateTime ToDate) { return FillBy(T, Sql + " WHERE RecvDate BETWEEN ? AND ?", FromDate, ToDate); }
+        public int FillByFromDateToDateAndCompanyId(Tbl.Rp_CollectionDataTable T, DateTime FromDate, DateTime ToDate, int CompanyId) { return FillBy(T, Sql + " WHERE RecvDate BETWEEN ? AND ? AND CompanyId = ?", FromDate, ToDate, CompanyId); }
     }
 
     public class Rp_CreditNoteTableAdapter : CReportTableAdapter
@@ -129,10 +130,11 @@ namespace Dalriza.GlassQuote.Reports.Data.ReportDsTableAdapters
             + "LEFT JOIN SD_ReceiptDetails d ON d.PaymentId = r.PaymentId LEFT JOIN SD_NewInvoice i ON i.InvoiceCode = d.InvCode LEFT JOIN Pr_Project p ON p.ProjectCode = d.ProjectCode";
         public int Fill(Tbl.SD_ReceiptDataTable T) { return FillBy(T, Sql); }
         public int FillByFromdateToDate(Tbl.SD_ReceiptDataTable T, DateTime FromDate, DateTime ToDate) { return FillBy(T, Sql + " WHERE r.RecvDate BETWEEN ? AND ?", FromDate, ToDate); }
+        public int FillByFromdateToDateAndCompanyId(Tbl.SD_ReceiptDataTable T, DateTime FromDate, DateTime ToDate, int CompanyId) { return FillBy(T, Sql + " WHERE r.RecvDate BETWEEN ? AND ? AND r.CompanyId = ?", FromDate, ToDate, CompanyId); }
         /// <summary>Per customer, what was invoiced by the company and what was received before the dates.</summary>
         public int FillByOpeningBalanceAndCompanyId(Tbl.SD_ReceiptDataTable T, int CompanyId, DateTime InvBefore, DateTime RecvBefore)
         {
-            return FillBy(T, "SELECT i.CustCode, SUM(i.InvAmount) AS TotInvAmt, (SELECT SUM(r.Amount) FROM SD_Receipt r WHERE r.CustCode = i.CustCode AND r.RecvDate < ?) AS TotalRcvAmount "
+            return FillBy(T, "SELECT i.CustCode, SUM(i.InvAmount) AS TotInvAmt, (SELECT SUM(r.Amount) FROM SD_Receipt r WHERE r.CustCode = i.CustCode AND r.CompanyId = i.CompanyId AND r.RecvDate < ?) AS TotalRcvAmount "
                 + "FROM SD_NewInvoice i WHERE i.CompanyId = ? AND i.MadeDate < ? GROUP BY i.CustCode", RecvBefore, CompanyId, InvBefore);
         }
         public object GetAdhocAmtForCustCode(string CustCode) { return Scalar("SELECT IIF(SUM(AdhocAmount) IS NULL, 0, SUM(AdhocAmount)) FROM SD_Receipt WHERE CustCode = ?", CustCode); }
