@@ -56,9 +56,9 @@ namespace Dalriza.NetLib.Ctrl
         }
         protected override void ParseEditorValue()
         {
-            // Tag must be set before parsing; a null Tag throws here. The typed text is parsed
-            // against the measure type named by Tag.
-            ValUnit = CMeasureFactory.GetMeasure((String)this.Tag.ToString(), this.Text, "");
+            // The typed text is parsed against the measure type named by Tag; without a Tag the
+            // factory's default, length, is taken.
+            ValUnit = CMeasureFactory.GetMeasure(Convert.ToString(this.Tag), this.Text, "");
             // EditValue always holds the value expressed in the base unit, not the text as typed.
             this.EditValue = ValUnit.DispValExact(ValUnit.BaseUnit());
         }

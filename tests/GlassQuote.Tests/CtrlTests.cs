@@ -17,6 +17,10 @@ namespace GlassQuote.Tests
             control.Text = "1.5";
             typeof(UnitValControl).GetMethod("ParseEditorValue", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, null);
             Assert.Equal(1500d, (double)control.EditValue, 6);
+            control.Tag = null;
+            control.Text = "2";
+            typeof(UnitValControl).GetMethod("ParseEditorValue", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, null);
+            Assert.Equal(2000d, (double)control.EditValue, 6);
             CMeasureFactory.InitPkgUnits("MKS");
         }
     }
