@@ -62,9 +62,8 @@ namespace Dalriza.NetLib.Utils
             else if (ValUnit.Length == 0)
                 ValUnit = m_DispUnit;
 
-            // A zero value skips conversion, so 0 Fahrenheit is stored as 0 Celsius rather than
-            // about -17.8.
-            if (Val != 0)
+            // A zero value skips conversion, except in Fahrenheit, where 0 F is about -17.8 C.
+            if (Val != 0 || ValUnit == "Fahrenheit")
                 ConvertToBaseUnit(Val.ToString(), ValUnit);
         }
 
