@@ -424,6 +424,13 @@ namespace GlassQuote.Tests
             Assert.Equal(new[] { "12mm clear toughened|6000|2.16Sq.Mtr|Glass Sales A/c", "12mm clear toughened|3600|1.44Sq.Mtr|Glass Sales A/c", "Edge polish|1530|15.3Rmt|Glass Sales A/c" },
                 voucher.Elements("ALLINVENTORYENTRIES.LIST").Select(l => l.Element("STOCKITEMNAME").Value + "|" + l.Element("AMOUNT").Value + "|" + l.Element("ACTUALQTY").Value + "|" + l.Descendants("LEDGERNAME").Single().Value));
             Assert.Equal(1, Count("SELECT IsExpToTally FROM SD_NewInvoice WHERE InvoiceCode = 'INV1'"));
+
+            // An error in the first invoice (a sales account with no Tally ledger) is not lost behind a clean last one.
+            Db("UPDATE SD_NewInvoice SET IsExpToTally = 0");
+            Db("UPDATE Pr_InvCostLineItem SET SalesAccount = 'Unmapped' WHERE InvoiceCode = 'INV1'");
+            tally.Tick("INV2");
+            Assert.Equal(new[] { "CErrLogDispForm" }, tally.Export(false));
+            Assert.Equal(0, Count("SELECT SUM(IsExpToTally) FROM SD_NewInvoice"));
         }
 
         [Fact]

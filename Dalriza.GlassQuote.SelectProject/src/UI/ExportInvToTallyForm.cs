@@ -110,13 +110,13 @@ namespace Dalriza.GlassQuote.SelectProject.UI
             //InitXml
             objXml.InitXml();
             objXml.WriteHeadeData();
+            // The reporter is cleared once before the invoices, so the check after the loop sees
+            // the errors of every invoice.
+            ErrorReporter.ClearAll();
             // Each invoice becomes one voucher, written as customer, additional costs, material
             // lines, process costs, then the voucher end.
             for (int i = 0; i < InvCodesList.Count; i++)
             {
-                // The reporter is cleared before each invoice, so the check after the loop sees
-                // only errors raised since the last clear.
-                ErrorReporter.ClearAll();
                 objXml.WriteCustomerDetails(InvCodesList[i]);
                 objXml.WriteAdditionalCostDetails(InvCodesList[i]);
                 if (IsMaterialConsolidate)
