@@ -430,7 +430,7 @@ namespace Dalriza.GlassQuote.Reports
             string email = "";
             // An empty project code gives an empty e-mail without a query.
             if (PrjCode != "")
-                email = rpTemp.GetCustomerEmailId(PrjCode).ToString();
+                email = Convert.ToString(rpTemp.GetCustomerEmailId(PrjCode));
             return email;
         }
 
