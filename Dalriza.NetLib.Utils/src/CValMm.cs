@@ -379,21 +379,26 @@ namespace Dalriza.NetLib.Utils
 			else if ( -1 != nDecimalPos)
 			{
 				bFractionCase = false;
-				Value = Convert.ToDouble(LenInUu);
+				if (!double.TryParse(LenInUu, out Value))
+				{
+					//return value is set to indicate invalid character
+					RetVal = (int) InchFracErrorCode.UNITS_INVALID_CHARACTER;
+				}
 			}
 			else if ( -1 != nSlashPos )
 			{
 				// Fractional Case ( 7/2")
 				InchPartValue = 0;
-				Numerator	= Convert.ToInt32(LenInUu.Substring(0,nSlashPos));
-				Denominator = Convert.ToInt32(LenInUu.Substring(nSlashPos + 1));
+				int.TryParse(LenInUu.Substring(0,nSlashPos), out Numerator);
+				int.TryParse(LenInUu.Substring(nSlashPos + 1), out Denominator);
 				bSpaceCase  = true;
 			}
 			else if ( -1 == nSlashPos && -1 == nDecimalPos)
 			{
 				//Integer case ( 4" )
 				bFractionCase = false;
-				int nInt    = Convert.ToInt32(LenInUu);
+				int nInt;
+				int.TryParse(LenInUu, out nInt);
 				Value       = nInt;
 
 				if (!IsStrEqualsNo(LenInUu, nInt) )
@@ -706,12 +711,16 @@ namespace Dalriza.NetLib.Utils
 			{
 				// With no marks the input is read as feet and multiplied by 12 into inches; the
 				// sum below is then scaled by 25.4.
-				FeetPart = (Convert.ToDouble(LenInFracFeet) * 12);
+				if (!double.TryParse(LenInFracFeet, out FeetPart))
+					return (int) InchFracErrorCode.UNITS_INVALID_CHARACTER;
+				FeetPart = FeetPart * 12;
 			}
 			else if (-1 != FeetPos && -1 == InchPos )
 			{
 				string TmpVal = LenInFracFeet.Substring(0, FeetPos);
-				FeetPart = (Convert.ToDouble(TmpVal) * 12);
+				if (!double.TryParse(TmpVal, out FeetPart))
+					return (int) InchFracErrorCode.UNITS_INVALID_CHARACTER;
+				FeetPart = FeetPart * 12;
 			}
 			else if (-1 == FeetPos && -1 != InchPos )
 			{
@@ -720,7 +729,9 @@ namespace Dalriza.NetLib.Utils
 			else
 			{
 				string TmpVal = LenInFracFeet.Substring(0, FeetPos);
-				FeetPart = (Convert.ToDouble(TmpVal) * 12);
+				if (!double.TryParse(TmpVal, out FeetPart))
+					return (int) InchFracErrorCode.UNITS_INVALID_CHARACTER;
+				FeetPart = FeetPart * 12;
 				// This takes everything after the foot mark.
 				TmpVal = LenInFracFeet.Substring(LenInFracFeet.Length - (LenInFracFeet.Length - FeetPos - 1));
 				TmpVal = TmpVal.Trim();

@@ -34,6 +34,18 @@ namespace GlassQuote.Tests
         }
 
         [Fact]
+        public void BadInchOrFeetTextIsReported()
+        {
+            foreach (string[] bad in new[] { new[] { "abc", "inch" }, new[] { "\"", "inch" }, new[] { "7.x", "inch" }, new[] { "a/2", "inch" },
+                new[] { "abc", "ft" }, new[] { "x'", "ft" }, new[] { "x' 2\"", "ft" } })
+            {
+                CValUnit measure = null;
+                Assert.Equal(new[] { "Input must only contain numbers." }, Answering(() => measure = CMeasureFactory.GetMeasure("Length", bad[0], bad[1])));
+                Assert.Equal(0d, measure.GetValBase());
+            }
+        }
+
+        [Fact]
         public void DisplayFollowsThePackageSystem()
         {
             CValUnit length = CMeasureFactory.GetMeasure("Length", "1000", "mm");
