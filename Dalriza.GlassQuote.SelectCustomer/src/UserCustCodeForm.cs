@@ -82,19 +82,7 @@ namespace Dalriza.GlassQuote.SelectCustomer
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            m_UserCustNeumonic = txtBoxCustCode.Text.Trim().ToUpper();
-            if (m_UserCustNeumonic.Length == 0)
-            {
-                MessageBox.Show(Properties.Resources.SEL_CUST_CUST_CODE_EMPTY);
-                return;
-            }
-            if (!IsCustCodeUnique(m_UserCustNeumonic + '.' + m_CustYear))
-            {
-                MessageBox.Show(Properties.Resources.SEL_CUST_CUST_CODE_NOT_UNIQUE);
-                return;
-            }
-            Tag = m_UserCustNeumonic + '.' + m_CustYear;
-            DialogResult = DialogResult.OK;
+            DialogResult = DialogResult.Cancel;
             Close();
         }
 

@@ -192,6 +192,17 @@ namespace GlassQuote.Tests
             Assert.Equal(new[] { "NewCustForm", "UserCustCodeForm", "This customer code is already in use. Enter another code." }, shown);
             Assert.Equal("Acme Facades", Db("SELECT CustomerName FROM Ma_Customer WHERE CustomerCode = ?", "ACMF." + Year));
             AssertEditCustomerStartedFor("ACMF." + Year);
+
+            // Cancel in UserCustCodeForm, with a new code typed, stores nothing.
+            form = Open();
+            shown = TestEnv.Answering(() => Field<Button>(form, "btnNewCust").PerformClick(), dlg =>
+            {
+                if (!(dlg is NewCustForm || dlg is UserCustCodeForm)) return null;
+                Field<TextBox>(dlg, "txtBoxCustCode").Text = dlg is NewCustForm ? "acme" : "acmg";
+                return ClickLater(dlg, dlg is NewCustForm ? "btnOk" : "btnCancel");
+            });
+            Assert.Equal(new[] { "NewCustForm", "UserCustCodeForm", "This customer code is already in use. Enter another code." }, shown);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM Ma_Customer WHERE CustomerCode = ?", "ACMG." + Year));
         }
 
         [Fact]
